@@ -1,0 +1,130 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // Update.exe runs as its own process under Xvfb. It takes the first three characters of its
+    // folder as the drive, so it runs from a fresh folder under the one-letter folder /u (drive
+    // "/u/"); the tests run as root.
+    public class UpdateTests : IDisposable
+    {
+        const string Top = "/u";
+        const string Ver = "2.0.0.0";
+        readonly bool hadTop = Directory.Exists(Top);
+        readonly string dir = Top + "/t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string app;
+        Process update;
+
+        public UpdateTests()
+        {
+            app = dir + "/app";
+            Directory.CreateDirectory(app);
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            File.Copy(Path.Combine(bin, "Update.exe"), app + "/Update.exe");
+            File.Copy(Path.Combine(bin, "ARJ32.EXE"), app + "/ARJ32.EXE");
+        }
+
+        public void Dispose()
+        {
+            if (update != null && !update.HasExited) update.Kill();
+            if (hadTop) Directory.Delete(dir, true);
+            else Directory.Delete(Top, true);
+        }
+
+        void Config(string key)
+        {
+            File.WriteAllText(app + "/CallAdmin.exe.config", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n    <add key=\""
+                + key + "\" value=\"" + Ver + "\" />\n  </appSettings>\n</configuration>\n");
+        }
+
+        void Start()
+        {
+            ProcessStartInfo si = new ProcessStartInfo("mono", app + "/Update.exe") { UseShellExecute = false, WorkingDirectory = "/" };
+            si.EnvironmentVariables["MONO_IOMAP"] = "all";
+            si.EnvironmentVariables["MONO_PATH"] = AppDomain.CurrentDomain.BaseDirectory;
+            update = Process.Start(si);
+        }
+
+        static string Run(string file, string args, string cwd = "/")
+        {
+            ProcessStartInfo si = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = cwd };
+            using (Process p = Process.Start(si))
+            {
+                string s = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return s;
+            }
+        }
+
+        // xdotool's --name match misses CJK titles, so names are compared one window at a time.
+        static string Window(string title)
+        {
+            foreach (string w in Run("xdotool", "search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                if (Run("xdotool", "getwindowname " + w).Trim() == title)
+                    return w;
+            return null;
+        }
+
+        static string WaitWindow(string title)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                string w = Window(title);
+                if (w != null) return w;
+                Thread.Sleep(200);
+            }
+            throw new Exception("no window " + title);
+        }
+
+        [Fact]
+        public void OpensAndReadsVersion()
+        {
+            Config("VersonOfAgent");
+            Start();
+
+            // The form shows only after Form1_Load, which reports a missing version in a message box.
+            WaitWindow("软件升级");
+            Assert.Null(Window("消息"));
+            Assert.False(update.HasExited);
+        }
+
+        [Fact]
+        public void ButtonUnpacksPackageAndStartsCallAdmin()
+        {
+            Config("VersonOfAgent");
+            Directory.CreateDirectory(dir + "/pkg/Report");
+            File.WriteAllText(dir + "/pkg/new.txt", "new");
+            File.WriteAllText(dir + "/pkg/Report/a.frx", "report");
+            Run("arj", "a -r -y " + app + "/" + Ver + "Update.tmp *", dir + "/pkg");
+            File.WriteAllText(app + "/CallAdmin.exe", "#!/bin/sh\necho started > " + dir + "/started\n");
+            Run("chmod", "+x " + app + "/CallAdmin.exe");
+            Start();
+
+            Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
+
+            Assert.True(update.WaitForExit(30000));
+            Assert.Equal("new", File.ReadAllText(app + "/new.txt"));
+            Assert.Equal("report", File.ReadAllText(app + "/Report/a.frx"));
+            Assert.False(File.Exists(Top + "/" + Ver + "Update.tmp"));
+            Assert.False(Directory.Exists(Top + "/" + Ver + "Update"));
+            for (int i = 0; i < 50 && !File.Exists(dir + "/started"); i++) Thread.Sleep(100);
+            Assert.True(File.Exists(dir + "/started"));
+        }
+
+        [Fact]
+        public void MissingVersionShowsMessage()
+        {
+            Config("Other");
+            Start();
+
+            // Ctrl+C copies the message box's text to the clipboard.
+            Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
+            Thread.Sleep(500);
+            Assert.Contains("升级版本号不能为空", Clipboard.GetText());
+        }
+    }
+}
