@@ -33,7 +33,18 @@ namespace Server
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
-                ThreadPool.QueueUserWorkItem(_ => Serve(client));
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        Serve(client);
+                    }
+                    catch (Exception ex)
+                    {
+                        // A request that breaks off ends here, not the server.
+                        Console.Error.WriteLine(ex.Message);
+                    }
+                });
             }
         }
 
