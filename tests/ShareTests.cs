@@ -76,4 +76,19 @@ namespace Tests
             Assert.Equal(System.DBNull.Value, got.Rows[1]["Remarks"]);
         }
     }
+
+    [Collection("BackEnd")]
+    public class ShareTimeTests
+    {
+        [Fact]
+        public void TheTimeIsTheServersTime()
+        {
+            var ws = new CallAdmin.Call.CallService { Url = Share.Url };
+            System.DateTime before = System.DateTime.Now.AddSeconds(-1);
+            System.DateTime time = Share.TheTime(ws);
+            Assert.InRange(time, before, System.DateTime.Now.AddSeconds(1));
+            ws.Url = "http://127.0.0.1:8731/Missing.asmx";
+            Assert.ThrowsAny<System.Exception>(() => Share.TheTime(ws));
+        }
+    }
 }
