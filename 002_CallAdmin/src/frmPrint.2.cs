@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using Call.Enumerate;
 using Call.KD;
 using Call.Model;
-using printmodel;
+using static CallAdmin.printmodel;
 using System.Net.Sockets;
 using CallAdmin.Call;
 using POS.Common.BLL;

@@ -13,7 +13,7 @@ using QRCoder;
 using System.Runtime.Serialization.Json;
 using System.Web.Services.Protocols;
 using Newtonsoft.Json;
-using LogisticsRequest;
+using static CallAdmin.LogisticsRequest;
 using Qrcode;
 #endregion
 
