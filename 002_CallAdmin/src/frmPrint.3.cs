@@ -1336,14 +1336,12 @@ namespace CallAdmin
                     else if (sideTemplateID == 11)
                     {
                         paneljdky.Visible = true;
-                        // Template 11 writes its customer name, address and phone into the same
-                        // text boxes that template 7 uses, rather than into controls of its own.
                         printmodel.JdKyModel jdkd = new printmodel.JdKyModel();
                         if (!string.IsNullOrEmpty(kdInfo))
                             jdkd = JsonConvert.DeserializeObject<printmodel.JdKyModel>(kdInfo);
-                        this.txtJdCustomer.Text = customerinfo.Name;
-                        this.txtJdCustomerAddress.Text = customerinfo.Address;
-                        this.txtJdCustomerPhone.Text = customerinfo.Tel;
+                        this.txtJdKyCustomer.Text = customerinfo.Name;
+                        this.txtJdKyCustomerAddress.Text = customerinfo.Address;
+                        this.txtJdKyCustomerPhone.Text = customerinfo.Tel;
                         this.txtJdKyaccesstoken.Text = row["Partnerid"] == null ? "" : row["Partnerid"].ToString();
                         this.txtJdKyAppSecret.Text = row["PassWord"] == null ? "" : row["PassWord"].ToString();
                         this.txtJdKyAppkey.Text = row["appKey"] == null ? "" : row["appKey"].ToString();
@@ -1451,8 +1449,7 @@ namespace CallAdmin
                         this.cmbJdKyIsReceiver.ValueMember = "Id";
                         this.cmbJdKyIsReceiver.DataSource = dt3;
                         this.cmbJdKyIsReceiver.SelectedValue = jdkd.jdIsReceiver;
-                        // The receiver mobile is written to the text box that template 7 uses.
-                        this.txtjdReceiverMobile.Text = jdkd.jdReceiverMobile;
+                        this.txtJdKyReceiverMobile.Text = jdkd.jdReceiverMobile;
 
 
                         //循环添加打印机到打印机列表 

@@ -983,6 +983,7 @@ namespace CallAdmin
                         throw new Exception("不存收货人电话时请设置默认联系电话");
                     if (!string.IsNullOrEmpty(txtJdKyReceiverMobile.Text) && !rx.IsMatch(txtJdKyReceiverMobile.Text))
                         throw new Exception("存入默认收货人电话输入错误");
+                    jdmodel.jdReceiverMobile = txtJdKyReceiverMobile.Text;
 
                     printername = cmbJDKyKdDescPrinterName.SelectedItem == null ? "" : cmbJDKyKdDescPrinterName.SelectedItem.ToString();
                     int jdddgg = System.Convert.ToInt32(cmbJdKyKDGGImg_ds.SelectedValue);
@@ -1002,9 +1003,9 @@ namespace CallAdmin
                     param = Newtonsoft.Json.JsonConvert.SerializeObject(jdmodel);
 
                     printmodel.KdCustomerModel jdCustomer = new printmodel.KdCustomerModel();
-                    jdCustomer.Name = txtJdCustomer.Text;
-                    jdCustomer.Address = txtJdCustomerAddress.Text;
-                    jdCustomer.Tel = txtJdCustomerPhone.Text;
+                    jdCustomer.Name = txtJdKyCustomer.Text;
+                    jdCustomer.Address = txtJdKyCustomerAddress.Text;
+                    jdCustomer.Tel = txtJdKyCustomerPhone.Text;
                     if ((!string.IsNullOrWhiteSpace(jdCustomer.Name) && (string.IsNullOrWhiteSpace(jdCustomer.Address) || string.IsNullOrWhiteSpace(jdCustomer.Tel)))
                        || (!string.IsNullOrWhiteSpace(jdCustomer.Address) && (string.IsNullOrWhiteSpace(jdCustomer.Name) || string.IsNullOrWhiteSpace(jdCustomer.Tel)))
                        || (!string.IsNullOrWhiteSpace(jdCustomer.Tel) && (string.IsNullOrWhiteSpace(jdCustomer.Address) || string.IsNullOrWhiteSpace(jdCustomer.Name))))
