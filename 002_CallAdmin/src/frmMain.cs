@@ -447,7 +447,10 @@ namespace CallAdmin
                 // is hidden on its own. Any non-zero RoleValue counts as granted. The statistics
                 // groups below follow the same rule.
                 if (Convert.ToInt32(dtRight.Rows.Find("92")["RoleValue"]) == 0 && Convert.ToInt32(dtRight.Rows.Find("96A")["RoleValue"]) == 0 && Convert.ToInt32(dtRight.Rows.Find("96B")["RoleValue"]) == 0)
+                {
                     mnuJc.Visible = false;
+                    toolStock.Visible = false;//仓库设定在系统维护下，不随基础数据隐藏
+                }
                 else
                 {
                     if (Convert.ToInt32(dtRight.Rows.Find("92")["RoleValue"]) == 0)
