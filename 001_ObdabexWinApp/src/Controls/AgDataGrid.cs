@@ -18,8 +18,16 @@ namespace Obdabex.WinApp.Controls
 		/// </summary>
 		public AgDataGrid():base()
 		{
-			this.Paint += new System.Windows.Forms.PaintEventHandler(this.Paint_Caption);
 			this.CurrentCellChanged += new System.EventHandler(this.Sum );
+		}
+
+		/// <summary>
+		/// 画完表格后画顶栏（Mono的DataGrid不触发Paint事件）
+		/// </summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Paint_Caption(this, e);
 		}
 
 		/// <summary>
@@ -91,8 +99,9 @@ namespace Obdabex.WinApp.Controls
 						r.WidthChanged -= new EventHandler(Width_Changed);
 						r.WidthChanged += new EventHandler(Width_Changed);
 					}
-					this.Scroll -= new EventHandler(Scroll_this);
-					this.Scroll += new EventHandler(Scroll_this);
+					// Mono的DataGrid不触发Scroll事件，顶栏改为跟随横向滚动条重画
+					HScrollBar.ValueChanged -= new EventHandler(Scroll_this);
+					HScrollBar.ValueChanged += new EventHandler(Scroll_this);
 				}
 			}
 		}
