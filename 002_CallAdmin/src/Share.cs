@@ -15,10 +15,6 @@ namespace CallAdmin
     /// </summary>
     public static class Share
     {
-        // Key of the licence number in the settings; the same name as
-        // Obdabex.WinApp.Common.Security.REG_LicenceNO.
-        private const string REG_LicenceNO = "Obdabex_LicenceNO";
-
         // The server time fetched last by TheTime and the time handed out last by TheTime1. Yzm
         // and YzmKd are built from them, so they match the time passed beside them in a call.
         private static DateTime theTime;
@@ -83,7 +79,7 @@ namespace CallAdmin
         /// </summary>
         public static string EncryptNumber
         {
-            get { return GetValue(REG_LicenceNO); }
+            get { return GetValue(Obdabex.WinApp.Common.Security.REG_LicenceNO); }
         }
 
         /// <summary>
