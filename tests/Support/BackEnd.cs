@@ -27,7 +27,7 @@ namespace Tests.Support
             Start();
         }
 
-        static string Root
+        public static string Root
         {
             get
             {
@@ -53,6 +53,11 @@ namespace Tests.Support
         {
             if (Listening()) throw new Exception("Port 8731 is already in use; stop the other back end first.");
             Data = Path.Combine(Path.GetTempPath(), "backend-" + Guid.NewGuid().ToString("N"));
+            Launch();
+        }
+
+        void Launch()
+        {
             string exe = Path.Combine(Root, "stubs", "Server", "bin", "Server.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardError = true });
             for (int i = 0; !Listening(); i++)
@@ -74,6 +79,18 @@ namespace Tests.Support
         {
             Stop();
             Start();
+        }
+
+        /// <summary>
+        /// For a test that needs other data: the server stops, edit changes its store (given the
+        /// path of Store.xml) and the server starts again on it. Restart brings the seed back.
+        /// </summary>
+        public void Edit(Action<string> edit)
+        {
+            server.Kill();
+            server.WaitForExit();
+            edit(Path.Combine(Data, "Store.xml"));
+            Launch();
         }
 
         public void Dispose()
