@@ -23,6 +23,7 @@ namespace CallAdmin
         {
             label1.Text = str;
             this.Update();
+            Application.DoEvents();
         }
 
         private void InitializeComponent()
