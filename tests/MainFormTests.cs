@@ -27,30 +27,6 @@ namespace Tests
             this.backEnd = backEnd;
         }
 
-        // Logs in and shows frmMain; messages gets what Load showed.
-        static frmMain Show(string user, string password, List<string> messages)
-        {
-            CallService ws = new CallService();
-            ws.Url = Share.Url;
-            string stockId, stockName, err;
-            DataSet ds = ws.Login(Share.EncryptNumber, Share.TheTime(ws), Share.Yzm, user, Security.encrypt(password), out stockId, out stockName, out err);
-            Assert.Equal("", err);
-            frmMain.Shuzu = null;
-            frmMain.AmountBs = 1;
-            frmMain.CloudInfo = null;
-            frmMain form = null;
-            messages.AddRange(Ui.Messages(() =>
-            {
-                form = new frmMain();
-                frmMain.UserName = user;
-                frmMain.DtLogin = ds.Tables["BaseUser"];
-                frmMain.StockId = stockId;
-                frmMain.StockName = stockName;
-                form.Show();
-            }));
-            return form;
-        }
-
         static ToolStripItem Menu(ToolStripItemCollection items, string name)
         {
             foreach (ToolStripItem item in items)
@@ -82,7 +58,7 @@ namespace Tests
         public void Load_sets_the_menus_by_the_users_rights_and_opens_the_default_window()
         {
             List<string> messages = new List<string>();
-            frmMain form = Show("admin", "admin123", messages);
+            frmMain form = Session.ShowMain("admin", "admin123", messages);
             try
             {
                 Ui.Run(() =>
@@ -105,7 +81,7 @@ namespace Tests
             }
 
             // user01's rights 29, 00, ZB1 to ZB4, ZD9 and ZE1 to ZE3 are 0; 单据回收 is the super admin's.
-            form = Show("user01", "user123", messages);
+            form = Session.ShowMain("user01", "user123", messages);
             try
             {
                 Ui.Run(() =>
@@ -144,7 +120,7 @@ namespace Tests
             try
             {
                 List<string> messages = new List<string>();
-                form = Show("admin", "admin123", messages);
+                form = Session.ShowMain("admin", "admin123", messages);
                 Ui.Run(() =>
                 {
                     Assert.Empty(messages);
@@ -155,7 +131,7 @@ namespace Tests
                 Assert.Equal(0, CloudFlag);
                 Ui.Run(form.Dispose);
 
-                form = Show("user01", "user123", messages);
+                form = Session.ShowMain("user01", "user123", messages);
                 Assert.Equal(new[] { "没有设置权限" }, messages);
                 Ui.Run(() =>
                 {

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Data;
+using CallAdmin;
+using CallAdmin.Call;
+using Obdabex.WinApp.Common;
+using Xunit;
+
+namespace Tests.Support
+{
+    /// <summary>
+    /// Where a login ends. The licence check stays in force (no licence ships, the dongle stand-in
+    /// refuses), so tests of what lies behind it log in through the service and set frmMain's
+    /// statics as frmLogin does, then show frmMain. Needs the "BackEnd" collection.
+    /// </summary>
+    public static class Session
+    {
+        // Logs in as user and shows frmMain; messages gets the texts of the message boxes Load showed.
+        public static frmMain ShowMain(string user, string password, List<string> messages)
+        {
+            CallService ws = new CallService();
+            ws.Url = Share.Url;
+            string stockId, stockName, err;
+            DataSet ds = ws.Login(Share.EncryptNumber, Share.TheTime(ws), Share.Yzm, user, Security.encrypt(password), out stockId, out stockName, out err);
+            Assert.Equal("", err);
+            frmMain.Shuzu = null;
+            frmMain.AmountBs = 1;
+            frmMain.CloudInfo = null;
+            frmMain form = null;
+            messages.AddRange(Ui.Messages(() =>
+            {
+                form = new frmMain();
+                frmMain.UserName = user;
+                frmMain.DtLogin = ds.Tables["BaseUser"];
+                frmMain.StockId = stockId;
+                frmMain.StockName = stockName;
+                form.Show();
+            }));
+            return form;
+        }
+
+    }
+}
