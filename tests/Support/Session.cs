@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using CallAdmin;
 using CallAdmin.Call;
 using Obdabex.WinApp.Common;
@@ -29,6 +31,10 @@ namespace Tests.Support
             messages.AddRange(Ui.Messages(() =>
             {
                 form = new frmMain();
+                // The designer makes timer2 without a container, so it would tick on after the window
+                // is disposed (in the program the process ends then): here it stops with the window.
+                Timer timer2 = (Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                form.Disposed += (s, e) => timer2.Stop();
                 frmMain.UserName = user;
                 frmMain.DtLogin = ds.Tables["BaseUser"];
                 frmMain.StockId = stockId;
