@@ -14,8 +14,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// frmMain's Load. The licence check stays in force, so each run starts where a login ends:
-    /// Login through the service, frmMain's statics set as frmLogin sets them, frmMain shown.
+    /// frmMain's Load and menus. The licence check stays in force, so each run starts where a login
+    /// ends: Login through the service, frmMain's statics set as frmLogin sets them, frmMain shown.
     /// </summary>
     [Collection("BackEnd")]
     public class MainFormTests
@@ -36,6 +36,19 @@ namespace Tests
                     return found;
             }
             return null;
+        }
+
+        // The menu items without a submenu; Mono adds unnamed ones for the open windows.
+        static IEnumerable<ToolStripMenuItem> Commands(ToolStripItemCollection items)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>().Where(i => i.Name != ""))
+                foreach (ToolStripMenuItem command in item.DropDownItems.Count == 0 ? new[] { item } : Commands(item.DropDownItems))
+                    yield return command;
+        }
+
+        static void Click(frmMain form, string menu)
+        {
+            Menu(form.MainMenuStrip.Items, menu).PerformClick();
         }
 
         // Available: the menu is shown when its parent menu opens.
@@ -144,6 +157,155 @@ namespace Tests
                 if (form != null)
                     Ui.Run(form.Dispose);
                 backEnd.Restart();
+            }
+        }
+
+        [Fact]
+        public void Each_menu_item_opens_its_window_once_a_second_click_brings_it_forward_and_close_all_closes_them()
+        {
+            string[] others = { "toolZx", "toolUpdatePwd", "toolNew", "toolExit", "toolUpdateImage", "toolDefault", "单号提取功能ToolStripMenuItem", "关闭所有的窗口ToolStripMenuItem" };
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                Ui.Run(() =>
+                {
+                    ToolStripMenuItem[] items = Commands(form.MainMenuStrip.Items).Where(i => !others.Contains(i.Name)).ToArray();
+                    Dictionary<ToolStripMenuItem, Form> opened = new Dictionary<ToolStripMenuItem, Form>();
+                    foreach (ToolStripMenuItem item in items)
+                    {
+                        item.PerformClick();
+                        opened[item] = form.ActiveMdiChild;
+                    }
+                    // One window each; 出货给客户机构 is the one Load opened.
+                    Assert.Equal(items.Length, opened.Values.Distinct().Count());
+                    Assert.Equal(items.Length, form.MdiChildren.Length);
+                    foreach (ToolStripMenuItem item in Enumerable.Reverse(items))
+                    {
+                        item.PerformClick();
+                        Assert.Same(opened[item], form.ActiveMdiChild);
+                    }
+                    Assert.Equal(items.Length, form.MdiChildren.Length);
+
+                    Click(form, "关闭所有的窗口ToolStripMenuItem");
+                    Assert.Empty(form.MdiChildren);
+                    Click(form, "toolCh");
+                    Assert.NotSame(opened[(ToolStripMenuItem)Menu(form.MainMenuStrip.Items, "toolCh")], form.ActiveMdiChild);
+                });
+            }
+            finally
+            {
+                Ui.Run(form.Dispose);
+            }
+        }
+
+        [Fact]
+        public void The_password_default_and_order_number_items_open_their_dialogs()
+        {
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                List<string> shown = new List<string>();
+                foreach (string menu in new[] { "toolUpdatePwd", "toolDefault", "单号提取功能ToolStripMenuItem" })
+                    Ui.Modal(() => Click(form, menu), f =>
+                    {
+                        shown.Add(f.GetType().Name + " " + f.Modal);
+                        f.DialogResult = DialogResult.Cancel;
+                        return true;
+                    });
+                Assert.Equal(new[] { "frmUpdatePwd True", "frmDefault True", "frmExtractOrder True" }, shown);
+                Assert.Equal(new[] { "frmCh 出货给客户机构" }, Ui.Run(() => Windows(form)));
+            }
+            finally
+            {
+                Ui.Run(form.Dispose);
+            }
+        }
+
+        [Fact]
+        public void Refresh_clears_the_cached_tables_so_the_next_read_asks_the_server_again()
+        {
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Func<DataTable[]> read = () => new[] { frmMain.DtGys, frmMain.DtStock, frmMain.DtZdProduct, frmMain.DtZdType, frmMain.DtMeiTi };
+                    DataTable[] cached = read();
+                    Assert.Equal(cached, read());
+                    Click(form, "toolNew");
+                    DataTable[] fetched = read();
+                    for (int i = 0; i < cached.Length; i++)
+                        Assert.NotSame(cached[i], fetched[i]);
+                });
+            }
+            finally
+            {
+                Ui.Run(form.Dispose);
+            }
+        }
+
+        /// <summary>
+        /// Application.Restart starts the entry assembly again. xunit runs the tests in an AppDomain
+        /// of its own that has none, so there Restart refuses before it exits or starts anything,
+        /// and its refusal shows that 注销 reached it.
+        /// </summary>
+        [Fact]
+        public void Logout_restarts_the_program()
+        {
+            Assert.Null(Assembly.GetEntryAssembly());
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                NotSupportedException error = Assert.Throws<NotSupportedException>(() => Ui.Run(() => Click(form, "toolZx")));
+                string[] stack = error.StackTrace.Split('\n');
+                Assert.Contains("System.Windows.Forms.Application.Restart", stack[0]);
+                Assert.Contains("CallAdmin.frmMain.toolZx_Click", stack[1]);
+                Assert.True(form.IsDisposed);
+            }
+            finally
+            {
+                Ui.Run(form.Dispose);
+            }
+        }
+
+        [Fact]
+        public void Closing_asks_and_exits_only_on_Yes_while_Exit_quits_at_once()
+        {
+            bool exited = false;
+            EventHandler onExit = (s, e) => exited = true;
+            Application.ApplicationExit += onExit;
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Cancel })
+                {
+                    Assert.Equal(new[] { "是否退出友米CRM后台？" }, Ui.Messages(form.Close, answer));
+                    Ui.Pump(100);
+                    Assert.False(exited);
+                    Assert.True(Ui.Run(() => form.Visible));
+                }
+                // On Yes the handler disposes the window while it closes, and Mono's MdiClient then
+                // trips over its children (a NullReferenceException that a program run only prints).
+                List<string> captions = new List<string>();
+                Exception error = Record.Exception(() => Ui.Messages(form.Close, DialogResult.Yes, captions));
+                Assert.True(error == null || error is NullReferenceException, "" + error);
+                Assert.Equal(new[] { "询问" }, captions);
+                Ui.Pump(100);
+                Assert.True(exited);
+                Assert.True(form.IsDisposed);
+
+                // 退出 disposes the window before it exits, so the question above does not come.
+                exited = false;
+                form = Session.ShowMain("admin", "admin123", new List<string>());
+                Assert.Empty(Ui.Messages(() => Click(form, "toolExit")));
+                Ui.Pump(100);
+                Assert.True(exited);
+                Assert.True(form.IsDisposed);
+            }
+            finally
+            {
+                Application.ApplicationExit -= onExit;
+                Ui.Run(form.Dispose);
             }
         }
     }
