@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -306,6 +309,58 @@ namespace Tests
             {
                 Application.ApplicationExit -= onExit;
                 Ui.Run(form.Dispose);
+            }
+        }
+
+        /// <summary>
+        /// 批量更新款号图片: each image is stored on the goods its file is named after (as JPEG), and
+        /// the file moves to Finished, or to Errors when the server knows no such goods.
+        /// </summary>
+        [Fact]
+        public void Update_images_sends_the_chosen_files_and_sorts_them_by_the_answer()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "images-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string[] files = { "A1001.jpg", "B2001.png", "Z9999.jpg" };
+            foreach (string file in files)
+                using (Bitmap image = new Bitmap(4, 4))
+                    image.Save(Path.Combine(folder, file), file.EndsWith(".png") ? ImageFormat.Png : ImageFormat.Jpeg);
+            frmMain form = Session.ShowMain("admin", "admin123", new List<string>());
+            try
+            {
+                List<string> messages = new List<string>();
+                Ui.Modal(() => Click(form, "toolUpdateImage"), f =>
+                {
+                    // Mono's OpenFileDialog: its form, the file name box and 打开.
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (owner != null)
+                    {
+                        FileDialog dialog = (FileDialog)owner.GetValue(f);
+                        Control names = (Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                        names.Text = string.Join(" ", files.Select(file => "\"" + Path.Combine(folder, file) + "\""));
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                        return true;
+                    }
+                    messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                });
+
+                Assert.Equal(new[] { "更新成功，图片文件已分类放置！\r\n\r\n更新款号有：A1001 B2001\r\n\r\n错误图片文件名有：Z9999" }, messages);
+                Assert.Equal(new[] { "A1001.jpg", "B2001.png" }, Directory.GetFiles(Path.Combine(folder, "Finished")).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Equal(new[] { "Z9999.jpg" }, Directory.GetFiles(Path.Combine(folder, "Errors")).Select(Path.GetFileName));
+                Assert.Empty(Directory.GetFiles(folder));
+                DataSet store = new DataSet();
+                store.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
+                foreach (string goods in new[] { "A1001", "B2001" })
+                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, ((byte[])store.Tables["BaseGoods"].Select("GoodsID = '" + goods + "'")[0]["Image"]).Take(2));
+                Assert.Equal(DBNull.Value, store.Tables["BaseGoods"].Select("GoodsID = 'A1002'")[0]["Image"]);
+            }
+            finally
+            {
+                Ui.Run(form.Dispose);
+                Directory.Delete(folder, true);
+                backEnd.Restart();
             }
         }
     }

@@ -810,7 +810,7 @@ namespace CallAdmin
                         string strFileName = strArrImages[i];
                         // The file name without folder and extension becomes the goods number.
                         // Example: "D:\img\A001.jpg" gives the key "A001".
-                        string strGoodsNumber = strFileName.Remove(0, strFileName.LastIndexOf(@"\") + 1);
+                        string strGoodsNumber = Path.GetFileName(strFileName);
                         strGoodsNumber = strGoodsNumber.Remove(strGoodsNumber.LastIndexOf("."), strGoodsNumber.Length - strGoodsNumber.LastIndexOf("."));
 
                         // The suffix is lower-cased before the check, so "A001.JPG" is accepted.
@@ -851,11 +851,11 @@ namespace CallAdmin
                     // The Finished and Errors folders are created beside the first selected file,
                     // since FileName is the first entry of FileNames.
                     string strPath = dialog.FileName;
-                    strPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
-                    string strFinishedPath = strPath + "\\Finished";
+                    strPath = Path.GetDirectoryName(strPath);
+                    string strFinishedPath = Path.Combine(strPath, "Finished");
                     if (!string.IsNullOrEmpty(strFinished) && !File.Exists(strFinishedPath))//如果成功文件夹不存在，则创建新的文件夹  
                         Directory.CreateDirectory(strFinishedPath);
-                    string strErrorsPath = strPath + "\\Errors";
+                    string strErrorsPath = Path.Combine(strPath, "Errors");
                     if (!string.IsNullOrEmpty(strErrors) && !File.Exists(strErrorsPath))////如果失败文件夹不存在，则创建新的文件夹
                         Directory.CreateDirectory(strErrorsPath);
 
@@ -867,7 +867,7 @@ namespace CallAdmin
                     for (int i = 0; i < strArrImages.Length; i++)
                     {
                         string strImagePath = strArrImages[i];
-                        string strImageName = strImagePath.Remove(0, strImagePath.LastIndexOf(@"\") + 1);
+                        string strImageName = Path.GetFileName(strImagePath);
                         string strGoodsNumber = strImageName.Remove(strImageName.LastIndexOf("."), strImageName.Length - strImageName.LastIndexOf("."));
                         bool isFinished = false;
                         for (int j = 0; j < arrayStrFinished.Length; j++)
@@ -877,9 +877,9 @@ namespace CallAdmin
                                 // An existing file of the same name in the target folder is
                                 // deleted first, because File.Move throws when the destination
                                 // exists. Files in neither list stay where they are.
-                                if (File.Exists(strFinishedPath + "\\" + strImageName))
-                                    File.Delete(strFinishedPath + "\\" + strImageName);
-                                File.Move(strImagePath, strFinishedPath + "\\" + strImageName);
+                                if (File.Exists(Path.Combine(strFinishedPath, strImageName)))
+                                    File.Delete(Path.Combine(strFinishedPath, strImageName));
+                                File.Move(strImagePath, Path.Combine(strFinishedPath, strImageName));
                                 isFinished = true;
                                 break;
                             }
@@ -890,9 +890,9 @@ namespace CallAdmin
                             {
                                 if (strGoodsNumber == arrayStrErrors[j])
                                 {
-                                    if (File.Exists(strErrorsPath + "\\" + strImageName))
-                                        File.Delete(strErrorsPath + "\\" + strImageName);
-                                    File.Move(strImagePath, strErrorsPath + "\\" + strImageName);
+                                    if (File.Exists(Path.Combine(strErrorsPath, strImageName)))
+                                        File.Delete(Path.Combine(strErrorsPath, strImageName));
+                                    File.Move(strImagePath, Path.Combine(strErrorsPath, strImageName));
                                     break;
                                 }
                             }
