@@ -227,11 +227,12 @@ namespace CallAdmin
             set { _dtStock = value; }
         }
 
+        private static DataTable _dtAllStock;
         public static DataTable DtAllStock
         {
             get
             {
-                if (_dtStock == null)
+                if (_dtAllStock == null)
                 {
                     CallAdmin.Call.CallService objService = new CallAdmin.Call.CallService();
                     objService.Url = Share.Url;
@@ -242,11 +243,11 @@ namespace CallAdmin
                     DataSet ds = objService.GetPropList(Share.EncryptNumber, dtNow, Share.Yzm, userName, "AllBaseStock", out strErr);
                     if (!string.IsNullOrEmpty(strErr))
                         throw new Exception(strErr);
-                    _dtStock = ds.Tables["BaseStock"];
+                    _dtAllStock = ds.Tables["BaseStock"];
                 }
-                return _dtStock;
+                return _dtAllStock;
             }
-            set {  _dtStock = value; }
+            set {  _dtAllStock = value; }
         }
 
         private static DataTable _dtUserStock;
@@ -1215,10 +1216,11 @@ namespace CallAdmin
 
         private void toolNew_Click(object sender, EventArgs e)
         { 
-            // Clears these five caches so the next read fetches them again. Shuzu, CloudInfo and
+            // Clears these six caches so the next read fetches them again. Shuzu, CloudInfo and
             // DtUserStock are not cleared here.
             _dtGys = null;
             _dtStock = null;
+            _dtAllStock = null;
             _dtZdProduct = null;
             _dtZdType = null;
             _dtMeiTi = null;
