@@ -1547,7 +1547,7 @@ namespace CallAdmin
                                 // back empty.
                                 stock.ordertime = Convert.ToDateTime(strTime);
                                 stockinfo = Newtonsoft.Json.JsonConvert.SerializeObject(stock);
-                                bool issu = objService.saveStockReal(Share.EncryptNumber, dtNow, Share.Yzm, UserName, stockid, 0, 0, 0,stockinfo, 0, out strErr);
+                                bool issu = objService.saveStockReal(Share.EncryptNumber, dtNow, Share.Yzm, UserName, stockid, Convert.ToInt32(pubrow["updateKc"]), Convert.ToInt32(pubrow["KcReal"]), Convert.ToInt32(pubrow["updateOrder"]), stockinfo, 0, out strErr);
                                 if (!string.IsNullOrEmpty(strErr))
                                     throw new Exception(strErr);
                             }
