@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using CallAdmin;
 using CallAdmin.Call;
 using Obdabex.WinApp.Common;
@@ -29,6 +31,9 @@ namespace Tests.Support
             messages.AddRange(Ui.Messages(() =>
             {
                 form = new frmMain();
+                // Its timers are in no container, so Dispose leaves timer2 ticking: the program ends
+                // with frmMain, but here later tests would get its cloud syncs.
+                form.Disposed += delegate { ((Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Stop(); };
                 frmMain.UserName = user;
                 frmMain.DtLogin = ds.Tables["BaseUser"];
                 frmMain.StockId = stockId;
