@@ -31,10 +31,9 @@ namespace Tests.Support
             messages.AddRange(Ui.Messages(() =>
             {
                 form = new frmMain();
-                // The designer makes timer2 without a container, so it would tick on after the window
-                // is disposed (in the program the process ends then): here it stops with the window.
-                Timer timer2 = (Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                form.Disposed += (s, e) => timer2.Stop();
+                // Its timers are in no container, so Dispose leaves timer2 ticking: the program ends
+                // with frmMain, but here later tests would get its cloud syncs.
+                form.Disposed += delegate { ((Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Stop(); };
                 frmMain.UserName = user;
                 frmMain.DtLogin = ds.Tables["BaseUser"];
                 frmMain.StockId = stockId;
