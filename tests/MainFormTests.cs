@@ -232,7 +232,7 @@ namespace Tests
             {
                 Ui.Run(() =>
                 {
-                    Func<DataTable[]> read = () => new[] { frmMain.DtGys, frmMain.DtStock, frmMain.DtZdProduct, frmMain.DtZdType, frmMain.DtMeiTi };
+                    Func<DataTable[]> read = () => new[] { frmMain.DtGys, frmMain.DtStock, frmMain.DtAllStock, frmMain.DtZdProduct, frmMain.DtZdType, frmMain.DtMeiTi };
                     DataTable[] cached = read();
                     Assert.Equal(cached, read());
                     Click(form, "toolNew");
