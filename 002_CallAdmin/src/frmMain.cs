@@ -853,10 +853,10 @@ namespace CallAdmin
                     // since FileName is the first entry of FileNames.
                     string strPath = dialog.FileName;
                     strPath = Path.GetDirectoryName(strPath);
-                    string strFinishedPath = Path.Combine(strPath, "Finished");
+                    string strFinishedPath = strPath + "\\Finished";
                     if (!string.IsNullOrEmpty(strFinished) && !File.Exists(strFinishedPath))//如果成功文件夹不存在，则创建新的文件夹  
                         Directory.CreateDirectory(strFinishedPath);
-                    string strErrorsPath = Path.Combine(strPath, "Errors");
+                    string strErrorsPath = strPath + "\\Errors";
                     if (!string.IsNullOrEmpty(strErrors) && !File.Exists(strErrorsPath))////如果失败文件夹不存在，则创建新的文件夹
                         Directory.CreateDirectory(strErrorsPath);
 
@@ -878,9 +878,9 @@ namespace CallAdmin
                                 // An existing file of the same name in the target folder is
                                 // deleted first, because File.Move throws when the destination
                                 // exists. Files in neither list stay where they are.
-                                if (File.Exists(Path.Combine(strFinishedPath, strImageName)))
-                                    File.Delete(Path.Combine(strFinishedPath, strImageName));
-                                File.Move(strImagePath, Path.Combine(strFinishedPath, strImageName));
+                                if (File.Exists(strFinishedPath + "\\" + strImageName))
+                                    File.Delete(strFinishedPath + "\\" + strImageName);
+                                File.Move(strImagePath, strFinishedPath + "\\" + strImageName);
                                 isFinished = true;
                                 break;
                             }
@@ -891,9 +891,9 @@ namespace CallAdmin
                             {
                                 if (strGoodsNumber == arrayStrErrors[j])
                                 {
-                                    if (File.Exists(Path.Combine(strErrorsPath, strImageName)))
-                                        File.Delete(Path.Combine(strErrorsPath, strImageName));
-                                    File.Move(strImagePath, Path.Combine(strErrorsPath, strImageName));
+                                    if (File.Exists(strErrorsPath + "\\" + strImageName))
+                                        File.Delete(strErrorsPath + "\\" + strImageName);
+                                    File.Move(strImagePath, strErrorsPath + "\\" + strImageName);
                                     break;
                                 }
                             }
