@@ -21,7 +21,7 @@ namespace CallAdmin.webservice
             /// <returns></returns>
             public List<ExpressSheetResponse> GetQuerySheet(int expressId)
             {
-                string data = HttpHelper.Get(warehouse.JqUrl + "/api/facesheet/querysheet?expressId=" + expressId.ToString(), null, 10);
+                string data = new warehouse().Get("/api/facesheet/querysheet?expressId=" + expressId.ToString());
                 ApiResponse<List<ExpressSheetResponse>> response = JsonConvert.DeserializeObject<ApiResponse<List<ExpressSheetResponse>>>(data);
                 if (response.Code != 0)
                 {
