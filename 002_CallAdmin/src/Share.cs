@@ -173,7 +173,9 @@ namespace CallAdmin
             Configuration config = OpenConfig();
             foreach (string key in TemplateKeys[sideTemplateID])
                 config.AppSettings.Settings.Remove(key);
-            config.Save(ConfigurationSaveMode.Modified);
+            // Full: under Mono, Modified drops every setting (the service addresses with them)
+            // when none of the keys was there.
+            config.Save(ConfigurationSaveMode.Full);
         }
 
         /// <summary>
