@@ -34,26 +34,14 @@ namespace Tests
         public PrintTests(BackEnd backEnd)
         {
             this.backEnd = backEnd;
-            Ui.Run(CloudOff);
-        }
-
-        // frmMain's timers are none of its components: those of the windows that tests disposed
-        // tick on, and would fail while the back end restarts. With the cloud flag off they do
-        // nothing; the next frmMain's Load sets it again.
-        static void CloudOff()
-        {
-            typeof(frmMain).GetField("isy3cloud", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
         }
 
         public void Dispose()
         {
             if (main != null)
-                Ui.Run(() =>
-                {
-                    ((Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Dispose();
-                    main.Dispose();
-                });
-            Ui.Run(CloudOff);
+                Ui.Run(main.Dispose);
+            // Disposing leaves frmMain's cloud flag set; the next test's Load sets it again.
+            typeof(frmMain).GetField("isy3cloud", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
             File.WriteAllBytes(ConfigPath, config);
             // The templates 保存 downloads go to the program's folder, here the test host's.
             foreach (string file in Directory.GetFiles(Application.StartupPath, "Rpt_*.rpt"))
@@ -64,8 +52,6 @@ namespace Tests
         // Logs in and opens 快递公司定义 from the menu.
         void Start()
         {
-            // A program start has no cloud token yet (and the restarted back end knows none).
-            typeof(warehouse).GetField("_token", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             main = Session.ShowMain("admin", "admin123", new List<string>());
             Ui.Run(() => main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(m => m.Name == "toolKd").PerformClick());
             kd = Ui.Run(() => main.MdiChildren.OfType<frmKd>().Single());

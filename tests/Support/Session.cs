@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
@@ -27,6 +28,8 @@ namespace Tests.Support
             frmMain.Shuzu = null;
             frmMain.AmountBs = 1;
             frmMain.CloudInfo = null;
+            // A program start holds no cloud token yet (and a restarted back end knows none).
+            warehouse.CreateAccessTokenTime = DateTime.MinValue;
             frmMain form = null;
             messages.AddRange(Ui.Messages(() =>
             {
