@@ -84,10 +84,11 @@ namespace CallAdmin
                 color.Text = "选择一个或多个库点";
                 DataTable table = new DataTable();
                 // A user bound to a stock point picks only from their own stocks, and the dialog
-                // gets DtUserStock itself. Everyone else gets a copy of the full DtStock.
+                // gets DtUserStock itself; while nothing has filled it, their own stock is taken
+                // from DtStock. Everyone else gets a copy of the full DtStock.
                 if (!string.IsNullOrEmpty(frmMain.StockName))
                 {
-                    table = frmMain.DtUserStock;
+                    table = frmMain.DtUserStock ?? new DataView(frmMain.DtStock, "StockPKID = '" + frmMain.StockId + "'", "", DataViewRowState.CurrentRows).ToTable();
                 }
                 else
                 {
