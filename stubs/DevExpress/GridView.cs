@@ -180,10 +180,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Shows the row's values again; an editor open on it shows its value from the row.</summary>
         public void RefreshRow(int rowHandle)
         {
             if (Item(rowHandle) != null)
             {
+                if (rowHandle == Table.CurrentCellAddress.Y)
+                {
+                    Table.CancelEdit();
+                }
                 Table.InvalidateRow(rowHandle);
             }
         }
@@ -270,6 +275,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             updating = true;
             try
             {
+                // The table keeps its current cell on a row it no longer has (the last one):
+                // the open editor is dropped and the focus set again below.
+                Table.CancelEdit();
+                Table.CurrentCell = null;
                 foreach (DataRowView item in items)
                 {
                     item.Delete();
