@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using CallAdmin;
 using CallAdmin.Call;
 using Obdabex.WinApp.Common;
@@ -29,6 +31,11 @@ namespace Tests.Support
             messages.AddRange(Ui.Messages(() =>
             {
                 form = new frmMain();
+                // timer2 is not among frmMain's components and would tick on after the form is
+                // disposed; its tick calls the back end outside its try, so a tick while the back
+                // end restarts would throw into a later test.
+                Timer timer2 = (Timer)typeof(frmMain).GetField("timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                form.Disposed += delegate { timer2.Dispose(); };
                 frmMain.UserName = user;
                 frmMain.DtLogin = ds.Tables["BaseUser"];
                 frmMain.StockId = stockId;
