@@ -55,7 +55,8 @@ namespace CallAdmin
         {
             Configuration config = OpenConfig();
             config.AppSettings.Settings.Remove(key);
-            config.Save(ConfigurationSaveMode.Modified);
+            // Full: under Mono, Modified drops every setting when the key was not there.
+            config.Save(ConfigurationSaveMode.Full);
         }
 
         /// <summary>
