@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,24 +49,6 @@ namespace Tests
         static void Tick(frmMain form)
         {
             Ui.Run(() => typeof(frmMain).GetMethod("timer2_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
-        }
-
-        DataSet Store()
-        {
-            DataSet data = new DataSet();
-            data.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
-            return data;
-        }
-
-        void Edit(Action<DataSet> change)
-        {
-            backEnd.Edit(store =>
-            {
-                DataSet data = new DataSet();
-                data.ReadXml(store, XmlReadMode.ReadSchema);
-                change(data);
-                data.WriteXml(store, XmlWriteMode.WriteSchema);
-            });
         }
 
         static string Static(DataSet store, int id)
@@ -140,7 +121,7 @@ namespace Tests
             {
                 Ui.Run(form.Dispose);
             }
-            DataSet store = Store();
+            DataSet store = backEnd.Store();
             DataRow stock = Stock(store, "001");
             Assert.Equal("1 2 1", string.Join(" ", stock["updateKc"], stock["KcReal"], stock["updateOrder"]));
             Assert.Equal(1, Info(stock).uploadAddress);
@@ -160,7 +141,7 @@ namespace Tests
             {
                 Ui.Run(form.Dispose);
             }
-            DataSet store = Store();
+            DataSet store = backEnd.Store();
             // Confirmation 2 has no waybill yet.
             Assert.Equal(new[] { "D240601 2 SF SF1000000001 CW0001", "D240603 2 YD YD2000000003 CW0003" }, Rows(store.Tables["WarehouseOrderState"], "ordernumber,orderstate,expresscode,mailno,cwOrderNumber"));
             Assert.Equal("3", Static(store, 20210812));
@@ -174,16 +155,16 @@ namespace Tests
         [Fact]
         public void Order_state_sync_runs_only_with_the_cloud_on_and_logs_its_errors()
         {
-            Edit(data => data.Tables["PubConfig"].Select("ConfigID = 4100")[0]["ConfigValue"] = "0");
+            backEnd.Edit(data => data.Tables["PubConfig"].Select("ConfigID = 4100")[0]["ConfigValue"] = "0");
             frmMain form = Main();
             Tick(form);
             Ui.Run(form.Dispose);
-            DataSet store = Store();
+            DataSet store = backEnd.Store();
             Assert.Empty(store.Tables["WarehouseOrderState"].Rows);
             Assert.Null(Static(store, 2020051302));
             Assert.Empty(store.Tables["WebLog"].Rows);
 
-            Edit(data =>
+            backEnd.Edit(data =>
             {
                 data.Tables["PubConfig"].Select("ConfigID = 4100")[0]["ConfigValue"] = "1";
                 data.Tables["PubConfig"].Select("ConfigID = 4102")[0]["ConfigValue"] = "wrong";
@@ -191,7 +172,7 @@ namespace Tests
             form = Main();
             Tick(form);
             Ui.Run(form.Dispose);
-            store = Store();
+            store = backEnd.Store();
             Assert.Equal(new[] { "8 admin下载云仓云仓总仓仓库的订单状态异常获取计费云登录授权凭证失败，原因：invalid_client" }, Rows(store.Tables["WebLog"], "Type,Remark"));
             Assert.Empty(store.Tables["WarehouseOrderState"].Rows);
         }
@@ -200,7 +181,7 @@ namespace Tests
         public void Manual_stock_sync_saves_the_cloud_stock_of_every_cloud_stock()
         {
             // The stopped stock 003 is a cloud stock too, of warehouse 102.
-            Edit(data =>
+            backEnd.Edit(data =>
             {
                 DataRow old = Stock(data, "003");
                 old["iswarehouse"] = 1;
@@ -219,7 +200,7 @@ namespace Tests
             {
                 Ui.Run(form.Dispose);
             }
-            DataSet store = Store();
+            DataSet store = backEnd.Store();
             Assert.Equal(new[] { "101 A1001-M 50 40 3", "101 A1002-L 20 18 2", "102 B2001-39 8 8 0" }, Rows(store.Tables["StockKc"], "warehouseCode,barcode,number,salableNumber,pickNumber"));
             DateTime run = Convert.ToDateTime(Static(store, 2020051301));
             Assert.Equal(run, Info(Stock(store, "001")).stocktime);
@@ -230,18 +211,18 @@ namespace Tests
         public void Automatic_stock_sync_waits_two_hours_and_a_manual_one_rethrows_the_api_error()
         {
             string hourAgo = DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss");
-            Edit(data => data.Tables["PubStaticData"].Rows.Add(2020051301, null, hourAgo));
+            backEnd.Edit(data => data.Tables["PubStaticData"].Rows.Add(2020051301, null, hourAgo));
             Ui.Run(Main().Dispose);
             Ui.Run(() => frmMain.getwarehousekc(false));
-            Assert.Empty(Store().Tables["StockKc"].Rows);
-            Assert.Equal(hourAgo, Static(Store(), 2020051301));
+            Assert.Empty(backEnd.Store().Tables["StockKc"].Rows);
+            Assert.Equal(hourAgo, Static(backEnd.Store(), 2020051301));
             Ui.Run(() => frmMain.getwarehousekc(true));
-            Assert.Equal(2, Store().Tables["StockKc"].Rows.Count);
+            Assert.Equal(2, backEnd.Store().Tables["StockKc"].Rows.Count);
 
             // The server starts again and no longer knows the token the program holds.
-            Edit(data => data.Tables["PubStaticData"].Select("Id = 2020051301")[0]["Value"] = DateTime.Now.AddHours(-3).ToString("yyyy-MM-dd HH:mm:ss"));
+            backEnd.Edit(data => data.Tables["PubStaticData"].Select("Id = 2020051301")[0]["Value"] = DateTime.Now.AddHours(-3).ToString("yyyy-MM-dd HH:mm:ss"));
             Ui.Run(() => frmMain.getwarehousekc(false));
-            Assert.Equal(new[] { "8 admin下载云仓云仓总仓仓库实时库存异常访问凭证无效或已过期，请重新获取" }, Rows(Store().Tables["WebLog"], "Type,Remark"));
+            Assert.Equal(new[] { "8 admin下载云仓云仓总仓仓库实时库存异常访问凭证无效或已过期，请重新获取" }, Rows(backEnd.Store().Tables["WebLog"], "Type,Remark"));
             Exception error = Assert.Throws<Exception>(() => Ui.Run(() => frmMain.getwarehousekc(true)));
             Assert.Equal("访问凭证无效或已过期，请重新获取", error.Message);
         }
@@ -274,7 +255,7 @@ namespace Tests
             ApiResponse<List<StockResponse>> stock = w.GetStockList(new StockRequest { wmsId = 1, warehouseid = 101, starttime = DateTime.Now.AddDays(-1).ToUnixTimeStampMs(), endtime = DateTime.Now.AddMinutes(1).ToUnixTimeStampMs() });
             Assert.Equal(new[] { "A1001-M 50", "A1002-L 20" }, stock.Data.Select(s => s.barcode + " " + s.number));
             Assert.Equal("2", w.SyncProduct(new List<SyncProductRequest> { new SyncProductRequest { ProductCode = "A1001", ProductName = "男士羽绒服" }, new SyncProductRequest { ProductCode = "C3001", ProductName = "围巾" } }).Data);
-            Assert.Equal(2, Store().Tables["CloudProduct"].Rows.Count);
+            Assert.Equal(2, backEnd.Store().Tables["CloudProduct"].Rows.Count);
 
             DeliveryOrderDto order = new DeliveryOrderDto { wmsId = 1, orderNumber = "D240610", memberCode = "M1001", shopCode = "SHOP01", warehouseId = 101 };
             Assert.Equal("CW0004", w.DeliveryOrder(order).Data);
@@ -324,7 +305,7 @@ namespace Tests
             Assert.Equal("云仓发货取消失败，原因：订单已发货，不能取消", Assert.Throws<Exception>(() => w.CancleOrder(1, "D240601", "")).Message);
 
             // The server starts again and no longer knows the token the program holds.
-            backEnd.Edit(store => { });
+            backEnd.Edit(data => { });
             const string refused = "访问凭证无效或已过期，请重新获取";
             Assert.Equal(401, w.GetStockList(new StockRequest()).Code);
             Assert.Equal(refused, l.GetCloudPrint(new LogisticsRequest.PrintWayBills()).Message);

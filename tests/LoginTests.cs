@@ -130,10 +130,10 @@ namespace Tests
             {
                 // xdotool matches the title's Latin part (友米CRM后台 用户登录). 关闭 is at (295, 218)
                 // of the 415 pixels wide window, as laid out at the screen's font size.
-                string window = Run("timeout", "20 xdotool search --sync --name CRM").Trim();
-                string width = Run("xdotool", "getwindowgeometry --shell " + window).Split('\n').First(l => l.StartsWith("WIDTH="));
+                string window = Command.Run("timeout", "20 xdotool search --sync --name CRM").Trim();
+                string width = Command.Run("xdotool", "getwindowgeometry --shell " + window).Split('\n').First(l => l.StartsWith("WIDTH="));
                 double scale = int.Parse(width.Substring(6)) / 415.0;
-                Run("xdotool", "mousemove --window " + window + " " + (int)(330 * scale) + " " + (int)(226 * scale) + " click 1");
+                Command.Run("xdotool", "mousemove --window " + window + " " + (int)(330 * scale) + " " + (int)(226 * scale) + " click 1");
                 Assert.True(p.WaitForExit(20000));
                 Assert.Equal(0, p.ExitCode);
                 Assert.Contains("ENTER: POS.BusinessSystem.ObdabexDog:LoginOut", p.StandardOutput.ReadToEnd());
@@ -144,17 +144,6 @@ namespace Tests
                     p.Kill();
                 p.Dispose();
                 File.WriteAllBytes(config, saved);
-            }
-        }
-
-        static string Run(string file, string arguments)
-        {
-            ProcessStartInfo psi = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output;
             }
         }
     }

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml;
 using CallAdmin;
 using CallAdmin.Call;
 using Obdabex.WinApp.Common;
@@ -30,17 +29,6 @@ namespace Tests
             this.backEnd = backEnd;
         }
 
-        static ToolStripItem Menu(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripItem found = item.Name == name ? item : item is ToolStripMenuItem ? Menu(((ToolStripMenuItem)item).DropDownItems, name) : null;
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         // The menu items without a submenu; Mono adds unnamed ones for the open windows.
         static IEnumerable<ToolStripMenuItem> Commands(ToolStripItemCollection items)
         {
@@ -51,13 +39,13 @@ namespace Tests
 
         static void Click(frmMain form, string menu)
         {
-            Menu(form.MainMenuStrip.Items, menu).PerformClick();
+            Ui.Menu(form.MainMenuStrip.Items, menu).PerformClick();
         }
 
         // Available: the menu is shown when its parent menu opens.
         static bool Shown(frmMain form, string menu)
         {
-            return Menu(form.MainMenuStrip.Items, menu).Available;
+            return Ui.Menu(form.MainMenuStrip.Items, menu).Available;
         }
 
         static string[] Windows(frmMain form)
@@ -80,8 +68,8 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Assert.Empty(messages);
-                    Assert.Equal("更改系统管理员登录密码", Menu(form.MainMenuStrip.Items, "toolUpdatePwd").Text);
-                    Assert.Equal("注销系统管理员", Menu(form.MainMenuStrip.Items, "toolZx").Text);
+                    Assert.Equal("更改系统管理员登录密码", Ui.Menu(form.MainMenuStrip.Items, "toolUpdatePwd").Text);
+                    Assert.Equal("注销系统管理员", Ui.Menu(form.MainMenuStrip.Items, "toolZx").Text);
                     foreach (string menu in new[] { "toolRecover", "toolInvoicing", "toolUser", "toolMainBm", "toolProduct", "toolStock" })
                         Assert.True(Shown(form, menu), menu);
                     Assert.Equal(new[] { "frmCh 出货给客户机构" }, Windows(form));
@@ -121,16 +109,13 @@ namespace Tests
         {
             // The super admin loses rights 25, 92, 96A and 96B, user01's group every right, and
             // the cloud is switched off.
-            backEnd.Edit(store =>
+            backEnd.Edit(data =>
             {
-                DataSet data = new DataSet();
-                data.ReadXml(store, XmlReadMode.ReadSchema);
                 foreach (DataRow row in data.Tables["BaseRight"].Select("RoleGroupPKID = '000000000001'"))
                     row.Delete();
                 foreach (DataRow row in data.Tables["BaseRight"].Select("RoleTypeID IN ('25', '92', '96A', '96B')"))
                     row["RoleValue"] = 0;
                 data.Tables["PubConfig"].Select("ConfigID = '4100'")[0]["ConfigValue"] = "0";
-                data.WriteXml(store, XmlWriteMode.WriteSchema);
             });
             frmMain form = null;
             try
@@ -192,7 +177,7 @@ namespace Tests
                     Click(form, "关闭所有的窗口ToolStripMenuItem");
                     Assert.Empty(form.MdiChildren);
                     Click(form, "toolCh");
-                    Assert.NotSame(opened[(ToolStripMenuItem)Menu(form.MainMenuStrip.Items, "toolCh")], form.ActiveMdiChild);
+                    Assert.NotSame(opened[(ToolStripMenuItem)Ui.Menu(form.MainMenuStrip.Items, "toolCh")], form.ActiveMdiChild);
                 });
             }
             finally
@@ -341,7 +326,7 @@ namespace Tests
                         ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
                         return true;
                     }
-                    messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    messages.Add(Ui.MessageText(f));
                     f.DialogResult = DialogResult.OK;
                     return true;
                 });
@@ -350,8 +335,7 @@ namespace Tests
                 Assert.Equal(new[] { "A1001.jpg", "B2001.png" }, Directory.GetFiles(Path.Combine(folder, "Finished")).Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Equal(new[] { "Z9999.jpg" }, Directory.GetFiles(Path.Combine(folder, "Errors")).Select(Path.GetFileName));
                 Assert.Empty(Directory.GetFiles(folder));
-                DataSet store = new DataSet();
-                store.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
+                DataSet store = backEnd.Store();
                 foreach (string goods in new[] { "A1001", "B2001" })
                     Assert.Equal(new byte[] { 0xFF, 0xD8 }, ((byte[])store.Tables["BaseGoods"].Select("GoodsID = '" + goods + "'")[0]["Image"]).Take(2));
                 Assert.Equal(DBNull.Value, store.Tables["BaseGoods"].Select("GoodsID = 'A1002'")[0]["Image"]);

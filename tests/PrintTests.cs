@@ -72,10 +72,10 @@ namespace Tests
                 kd.Controls.OfType<Button>().Single().PerformClick();
             }, f =>
             {
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string text = Ui.MessageText(f);
                 if (text != null)
                 {
-                    texts.Add((string)text.GetValue(f));
+                    texts.Add(text);
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }
@@ -90,26 +90,19 @@ namespace Tests
             return texts;
         }
 
-        static T Get<T>(frmPrint form, string name)
-        {
-            return (T)typeof(frmPrint).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Set(frmPrint form, string name, string text)
         {
-            Get<Control>(form, name).Text = text;
+            Ui.Field<Control>(form, name).Text = text;
         }
 
         static List<string> Save(frmPrint form, List<string> captions = null)
         {
-            return Ui.Messages(Get<Button>(form, "button1").PerformClick, DialogResult.OK, captions);
+            return Ui.Messages(Ui.Field<Button>(form, "button1").PerformClick, DialogResult.OK, captions);
         }
 
         DataTable Table(string table)
         {
-            DataSet data = new DataSet();
-            data.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
-            return data.Tables[table];
+            return backEnd.Store().Tables[table];
         }
 
         DataRow Row(string table, string column, object value)
@@ -137,12 +130,12 @@ namespace Tests
             Set(f, "textBox2", "SF-APP");
             Set(f, "textBox3", "SF-KEY");
             Set(f, "textBox5", "7551234567");
-            Get<ComboBox>(f, "cmbsfpassdesc").SelectedValue = 0;
+            Ui.Field<ComboBox>(f, "cmbsfpassdesc").SelectedValue = 0;
             if (!specs)
                 return;
-            Get<ComboBox>(f, "cmbsfKDGGImg_ds").SelectedValue = 1;
-            Get<ComboBox>(f, "cmbsfKDGGImg").SelectedValue = 2;
-            Loaded(Get<PictureBox>(f, "pictureBoxSFKDGGImg_ds"), Get<PictureBox>(f, "pictureBoxSFKDGGImg"));
+            Ui.Field<ComboBox>(f, "cmbsfKDGGImg_ds").SelectedValue = 1;
+            Ui.Field<ComboBox>(f, "cmbsfKDGGImg").SelectedValue = 2;
+            Loaded(Ui.Field<PictureBox>(f, "pictureBoxSFKDGGImg_ds"), Ui.Field<PictureBox>(f, "pictureBoxSFKDGGImg"));
         }
 
         [Fact]
@@ -162,10 +155,10 @@ namespace Tests
                     Assert.Equal("配置" + names[id] + "面单模板详细信息", f.Text);
                     Panel panel = f.Controls.OfType<Panel>().Single(p => p.Visible);
                     Assert.Equal(panels[id], panel.Name);
-                    Button save = Get<Button>(f, "button1");
+                    Button save = Ui.Field<Button>(f, "button1");
                     Assert.True(panel.Bottom <= save.Top && save.Bottom <= f.ClientSize.Height, f.Text);
                     if (id == 13)
-                        Assert.Equal(new[] { "jdkd76x130(京东快递76x130)" }, Get<ComboBox>(f, "cmbjqtemplates").Items.Cast<JqLogisticsResponse.templates>().Select(t => t.standardTemplateName));
+                        Assert.Equal(new[] { "jdkd76x130(京东快递76x130)" }, Ui.Field<ComboBox>(f, "cmbjqtemplates").Items.Cast<JqLogisticsResponse.templates>().Select(t => t.standardTemplateName));
                     else
                         Assert.Equal(sheets, All(panel).OfType<ComboBox>().Where(c => c.DataSource is List<y3cloud.ExpressSheetResponse>)
                             .SelectMany(c => c.Items.Cast<y3cloud.ExpressSheetResponse>()).Select(s => s.sheetName).Distinct().OrderBy(s => s));
@@ -179,10 +172,10 @@ namespace Tests
             Start();
             Open(1, f =>
             {
-                ComboBox spec = Get<ComboBox>(f, "cmbsfKDGGImg");
-                PictureBox picture = Get<PictureBox>(f, "pictureBoxSFKDGGImg");
+                ComboBox spec = Ui.Field<ComboBox>(f, "cmbsfKDGGImg");
+                PictureBox picture = Ui.Field<PictureBox>(f, "pictureBoxSFKDGGImg");
                 spec.SelectedValue = 2;
-                Get<Button>(f, "btnsfGGTYL").PerformClick();
+                Ui.Field<Button>(f, "btnsfGGTYL").PerformClick();
                 // The picture comes from the cloud's file address, through the proxy.
                 Loaded(picture);
                 Assert.True(picture.Visible);
@@ -225,40 +218,37 @@ namespace Tests
             Assert.Empty(Open(1, f =>
             {
                 Assert.Equal(new[] { "SF-APP", "SF-KEY", "7551234567", "李四", "深圳市南山区", "13800000000" },
-                    new[] { "textBox2", "textBox3", "textBox5", "txtSfCustomer", "txtSfCustomerAddress", "txtSfCustomerPhone" }.Select(n => Get<Control>(f, n).Text));
-                Assert.Equal(0, Get<ComboBox>(f, "cmbsfpassdesc").SelectedValue);
-                Assert.Equal(1, Get<ComboBox>(f, "cmbsfKDGGImg_ds").SelectedValue);
-                Assert.Equal(2, Get<ComboBox>(f, "cmbsfKDGGImg").SelectedValue);
+                    new[] { "textBox2", "textBox3", "textBox5", "txtSfCustomer", "txtSfCustomerAddress", "txtSfCustomerPhone" }.Select(n => Ui.Field<Control>(f, n).Text));
+                Assert.Equal(0, Ui.Field<ComboBox>(f, "cmbsfpassdesc").SelectedValue);
+                Assert.Equal(1, Ui.Field<ComboBox>(f, "cmbsfKDGGImg_ds").SelectedValue);
+                Assert.Equal(2, Ui.Field<ComboBox>(f, "cmbsfKDGGImg").SelectedValue);
             }));
         }
 
         [Fact]
         public void Clear_configuration_empties_the_accounts_settings()
         {
-            backEnd.Edit(store =>
+            backEnd.Edit(data =>
             {
-                DataSet data = new DataSet();
-                data.ReadXml(store, XmlReadMode.ReadSchema);
                 DataRow row = data.Tables["BaseKd"].Select("KDID = 1")[0];
                 row["Partnerid"] = "7551234567";
                 row["customerCode"] = "SF-APP";
                 row["kdInfo"] = "{\"j_contact\":\"张三\",\"sheetId\":2}";
                 row["faceinfo"] = "{\"Name\":\"李四\",\"Address\":\"深圳市南山区\",\"Tel\":\"13800000000\"}";
-                data.WriteXml(store, XmlWriteMode.WriteSchema);
             });
             Start();
             Open(1, f =>
             {
-                Assert.Equal(new[] { "7551234567", "SF-APP", "张三", "李四" }, new[] { "textBox5", "textBox2", "textBox6", "txtSfCustomer" }.Select(n => Get<Control>(f, n).Text));
-                Assert.Equal(2, Get<ComboBox>(f, "cmbsfKDGGImg").SelectedValue);
-                Button clear = Get<Button>(f, "button2");
+                Assert.Equal(new[] { "7551234567", "SF-APP", "张三", "李四" }, new[] { "textBox5", "textBox2", "textBox6", "txtSfCustomer" }.Select(n => Ui.Field<Control>(f, n).Text));
+                Assert.Equal(2, Ui.Field<ComboBox>(f, "cmbsfKDGGImg").SelectedValue);
+                Button clear = Ui.Field<Button>(f, "button2");
 
                 Assert.Equal(new[] { "是否清空该快递公司的面单配置？" }, Ui.Messages(clear.PerformClick, DialogResult.No));
                 Assert.Equal("SF-APP", Row("BaseKd", "KDID", 1)["customerCode"]);
 
                 Assert.Equal(new[] { "是否清空该快递公司的面单配置？" }, Ui.Messages(clear.PerformClick, DialogResult.Yes));
-                Assert.Equal(new[] { "", "", "", "" }, new[] { "textBox5", "textBox2", "textBox6", "txtSfCustomer" }.Select(n => Get<Control>(f, n).Text));
-                Assert.Equal(0, Get<ComboBox>(f, "cmbsfKDGGImg").SelectedIndex);
+                Assert.Equal(new[] { "", "", "", "" }, new[] { "textBox5", "textBox2", "textBox6", "txtSfCustomer" }.Select(n => Ui.Field<Control>(f, n).Text));
+                Assert.Equal(0, Ui.Field<ComboBox>(f, "cmbsfKDGGImg").SelectedIndex);
                 DataRow row = Row("BaseKd", "KDID", 1);
                 Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value }, new[] { row["Partnerid"], row["customerCode"], row["kdInfo"], row["faceinfo"] });
             });
@@ -270,9 +260,9 @@ namespace Tests
             Start();
             Open(14, f =>
             {
-                ComboBox templates = Get<ComboBox>(f, "cmbjqtemplates");
+                ComboBox templates = Ui.Field<ComboBox>(f, "cmbjqtemplates");
                 // Order origin kyb2c asks the cloud for the JDKY templates.
-                Get<ComboBox>(f, "cmbJqOrderOrigin").SelectedValue = 4;
+                Ui.Field<ComboBox>(f, "cmbJqOrderOrigin").SelectedValue = 4;
                 Assert.Equal(new[] { "jdky76x130(京东快运76x130)" }, templates.Items.Cast<JqLogisticsResponse.templates>().Select(t => t.standardTemplateName));
                 templates.SelectedIndex = 0;
                 Set(f, "txtjqCustomerCode", "JQ001");
@@ -282,7 +272,7 @@ namespace Tests
             DataRow account = Row("KdAccount", "ICKDName", "极七");
             Assert.Equal(new object[] { "jd-access-1", "JQ001", 31536000L, "https://api.jdl.com", 1, 3002, 4 },
                 new[] { "Partnerid", "customerCode", "expires_in", "expressurl", "jqLogisticsId", "jqPlatformType", "platformType" }.Select(c => account[c]));
-            Assert.Empty(Open(14, f => Assert.Equal("jdky76x130", Get<ComboBox>(f, "cmbjqtemplates").SelectedValue)));
+            Assert.Empty(Open(14, f => Assert.Equal("jdky76x130", Ui.Field<ComboBox>(f, "cmbjqtemplates").SelectedValue)));
         }
 
         [Fact]
@@ -294,8 +284,8 @@ namespace Tests
                 Set(f, "txtztpartner", "ZT-1");
                 Set(f, "txtZTPwd", "ZT-KEY");
                 Set(f, "txtztcity", "浙江省,杭州市,西湖区");
-                Get<ComboBox>(f, "cmbztPartnerType").SelectedValue = 1;
-                Assert.True(Get<Panel>(f, "panelztAccount").Visible);
+                Ui.Field<ComboBox>(f, "cmbztPartnerType").SelectedValue = 1;
+                Assert.True(Ui.Field<Panel>(f, "panelztAccount").Visible);
                 Set(f, "txtZtAccountNo", "6222000000000000");
                 Set(f, "txtZtSiteCode", "57101");
                 Set(f, "txtZtSiteAddress", "浙江省杭州市");
@@ -312,13 +302,7 @@ namespace Tests
         [Fact]
         public void A_template_that_cannot_be_downloaded_stops_the_save()
         {
-            backEnd.Edit(store =>
-            {
-                DataSet data = new DataSet();
-                data.ReadXml(store, XmlReadMode.ReadSchema);
-                data.Tables["FaceSheet"].Select("sheetId = 2")[0]["templateFile"] = "missing.rpt";
-                data.WriteXml(store, XmlWriteMode.WriteSchema);
-            });
+            backEnd.Edit(data => data.Tables["FaceSheet"].Select("sheetId = 2")[0]["templateFile"] = "missing.rpt");
             Start();
             Open(1, f =>
             {
@@ -341,16 +325,16 @@ namespace Tests
                 Assert.Equal(new[] { "请完善面单寄件人信息" }, Save(f));
                 Set(f, "txtSfCustomer", "");
                 // 不存 the receiver's phone needs a default phone, which must be digits.
-                Get<ComboBox>(f, "comboBox6").SelectedValue = 1;
+                Ui.Field<ComboBox>(f, "comboBox6").SelectedValue = 1;
                 Assert.Equal(new[] { "不存收货人电话时请设置默认联系电话" }, Save(f));
                 Set(f, "textBox9", "0571-1234");
                 Assert.Equal(new[] { "存入默认收货人电话输入错误" }, Save(f));
                 Set(f, "textBox9", "13800000000");
-                Get<ComboBox>(f, "comboBox4").SelectedValue = 1;
+                Ui.Field<ComboBox>(f, "comboBox4").SelectedValue = 1;
                 Set(f, "txtSfYcAddressLength", "0");
                 Assert.Equal(new[] { "隐藏地址位数输入错误，请输入大于0的数字" }, Save(f));
                 Set(f, "txtSfYcAddressLength", "4");
-                Get<ComboBox>(f, "cmbsfpassdesc").SelectedValue = 2;
+                Ui.Field<ComboBox>(f, "cmbsfpassdesc").SelectedValue = 2;
                 Assert.Equal(new[] { "请选择云打印的面单模板" }, Save(f));
                 Assert.True(f.Visible);
             });
@@ -373,15 +357,15 @@ namespace Tests
                 Set(f, "txtJdKyCustomer", "李四");
                 Set(f, "txtJdKyCustomerAddress", "北京市亦庄");
                 Set(f, "txtJdKyCustomerPhone", "13800000000");
-                Get<ComboBox>(f, "cmbJdKyIsReceiver").SelectedValue = 1;
+                Ui.Field<ComboBox>(f, "cmbJdKyIsReceiver").SelectedValue = 1;
                 Set(f, "txtJdKyReceiverMobile", "13900000000");
                 Assert.Equal(new[] { Saved }, Save(f));
             });
             Assert.Empty(Open(12, f =>
             {
                 Assert.Equal(new[] { "李四", "北京市亦庄", "13800000000", "13900000000" },
-                    new[] { "txtJdKyCustomer", "txtJdKyCustomerAddress", "txtJdKyCustomerPhone", "txtJdKyReceiverMobile" }.Select(n => Get<Control>(f, n).Text));
-                Assert.Equal(1, Get<ComboBox>(f, "cmbJdKyIsReceiver").SelectedValue);
+                    new[] { "txtJdKyCustomer", "txtJdKyCustomerAddress", "txtJdKyCustomerPhone", "txtJdKyReceiverMobile" }.Select(n => Ui.Field<Control>(f, n).Text));
+                Assert.Equal(1, Ui.Field<ComboBox>(f, "cmbJdKyIsReceiver").SelectedValue);
             }));
         }
     }

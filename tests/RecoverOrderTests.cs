@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using CallAdmin;
 using CallAdmin.Call;
@@ -31,30 +30,11 @@ namespace Tests
             this.backEnd = backEnd;
         }
 
-        static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-                type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static ToolStripItem Menu(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripItem found = item.Name == name ? item : item is ToolStripMenuItem ? Menu(((ToolStripMenuItem)item).DropDownItems, name) : null;
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         // Logs in, clicks 单据回收 and returns the window it opened; messages gets what Load showed.
         static frmRecoverOrder Open(string user, string password, List<string> messages)
         {
             frmMain main = Session.ShowMain(user, password, messages);
-            messages.AddRange(Ui.Messages(() => Menu(main.MainMenuStrip.Items, "toolRecover").PerformClick()));
+            messages.AddRange(Ui.Messages(() => Ui.Menu(main.MainMenuStrip.Items, "toolRecover").PerformClick()));
             return Ui.Run(() => main.MdiChildren.OfType<frmRecoverOrder>().Single());
         }
 
@@ -68,10 +48,10 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Field<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddDays(from);
-                Field<DateTimePicker>(form, "dateTimePicker2").Value = DateTime.Today.AddDays(to);
+                Ui.Field<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddDays(from);
+                Ui.Field<DateTimePicker>(form, "dateTimePicker2").Value = DateTime.Today.AddDays(to);
             });
-            return Ui.Messages(Field<ToolStripButton>(form, "toolSearch").PerformClick);
+            return Ui.Messages(Ui.Field<ToolStripButton>(form, "toolSearch").PerformClick);
         }
 
         // The grid's rows as shown: 单号 and 类型.
@@ -79,7 +59,7 @@ namespace Tests
         {
             return Ui.Run(() =>
             {
-                DataGridView table = (DataGridView)Field<Control>(form, "gridControl1").Controls[0];
+                DataGridView table = (DataGridView)Ui.Field<Control>(form, "gridControl1").Controls[0];
                 return table.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue + " " + r.Cells[4].FormattedValue).ToArray();
             });
         }
@@ -89,7 +69,7 @@ namespace Tests
         static string[] Pick(frmRecoverOrder form, params string[] stocks)
         {
             string[] offered = null;
-            Ui.Modal(Field<Button>(form, "button1").PerformClick, f =>
+            Ui.Modal(Ui.Field<Button>(form, "button1").PerformClick, f =>
             {
                 Assert.Equal("选择一个或多个库点", f.Text);
                 CheckedListBox list = f.Controls.OfType<CheckedListBox>().Single();
@@ -110,16 +90,14 @@ namespace Tests
         // Focuses the row of the document and clicks the button; answers the question with answer.
         static List<string> Act(frmRecoverOrder form, string descId, string button, DialogResult answer)
         {
-            Ui.Run(() => Field<GridView>(form, "gridView1").FocusedRowHandle = Array.IndexOf(Rows(form).Select(r => r.Split(' ')[0]).ToArray(), descId));
-            return Ui.Messages(Field<ToolStripButton>(form, button).PerformClick, answer);
+            Ui.Run(() => Ui.Field<GridView>(form, "gridView1").FocusedRowHandle = Array.IndexOf(Rows(form).Select(r => r.Split(' ')[0]).ToArray(), descId));
+            return Ui.Messages(Ui.Field<ToolStripButton>(form, button).PerformClick, answer);
         }
 
         // The document's row in the back end's store (null when it is gone) and its DeleteFlag.
         string Stored(int pkId)
         {
-            DataSet data = new DataSet();
-            data.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
-            DataRow[] rows = data.Tables["StockIO"].Select("PKID = " + pkId);
+            DataRow[] rows = backEnd.Store().Tables["StockIO"].Select("PKID = " + pkId);
             return rows.Length == 0 ? null : "DeleteFlag " + rows[0]["DeleteFlag"];
         }
 
@@ -138,23 +116,23 @@ namespace Tests
                 Assert.Equal(new[] { "D240601 进货", "D240602 退供应商", "D240604 仓库调货", "D240605 盘点差异单", "D240607 采购", "D240608 采购" }, Rows(form));
 
                 Assert.Equal(new[] { "云仓总仓 False", "门店仓 False" }, Pick(form, "门店仓"));
-                Assert.Equal("门店仓", Ui.Run(() => Field<TextBox>(form, "textBox2").Text));
+                Assert.Equal("门店仓", Ui.Run(() => Ui.Field<TextBox>(form, "textBox2").Text));
                 Assert.Empty(Search(form, -2, 0));
                 Assert.Equal(new[] { "D240602 退供应商", "D240604 仓库调货", "D240606 采购", "D240608 采购" }, Rows(form));
                 // Cancelling the picker keeps the filter; picking none widens it to every stock.
                 Assert.Equal(new[] { "云仓总仓 False", "门店仓 True" }, Pick(form, null));
-                Assert.Equal("门店仓", Ui.Run(() => Field<TextBox>(form, "textBox2").Text));
+                Assert.Equal("门店仓", Ui.Run(() => Ui.Field<TextBox>(form, "textBox2").Text));
                 Pick(form);
                 Assert.Empty(Search(form, -2, 0));
                 Assert.Equal(8, Rows(form).Length);
 
-                Ui.Run(() => Field<TextBox>(form, "textBox1").Text = "单据6");
+                Ui.Run(() => Ui.Field<TextBox>(form, "textBox1").Text = "单据6");
                 Assert.Empty(Search(form, -2, 0));
                 Assert.Equal(new[] { "D240606 采购" }, Rows(form));
                 Ui.Run(() =>
                 {
-                    Field<TextBox>(form, "textBox1").Text = "";
-                    Field<TextBox>(form, "textBox3").Text = "D240603";
+                    Ui.Field<TextBox>(form, "textBox1").Text = "";
+                    Ui.Field<TextBox>(form, "textBox3").Text = "D240603";
                 });
                 Assert.Empty(Search(form, -2, 0));
                 Assert.Equal(new[] { "D240603 出货" }, Rows(form));
@@ -255,22 +233,22 @@ namespace Tests
             try
             {
                 string suggested = null;
-                Ui.Modal(Field<ToolStripButton>(form, "toolExportExcel").PerformClick, f =>
+                Ui.Modal(Ui.Field<ToolStripButton>(form, "toolExportExcel").PerformClick, f =>
                 {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    string text = Ui.MessageText(f);
                     if (text != null)
                     {
                         // The dialog's question whether to create the file, then 是否打开导出的文件.
-                        messages.Add((string)text.GetValue(f));
+                        messages.Add(text);
                         f.DialogResult = messages.Count == 1 ? DialogResult.Yes : DialogResult.No;
                         return true;
                     }
                     // Mono's SaveFileDialog: its form's owner is the dialog.
-                    SaveFileDialog dialog = Field<SaveFileDialog>(f, "owner");
+                    SaveFileDialog dialog = Ui.Field<SaveFileDialog>(f, "owner");
                     suggested = dialog.FileName;
-                    Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                    Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
                     // Clicked after this callback: its question about creating the file is modal.
-                    f.BeginInvoke((MethodInvoker)Field<Button>(dialog, "openSaveButton").PerformClick);
+                    f.BeginInvoke((MethodInvoker)Ui.Field<Button>(dialog, "openSaveButton").PerformClick);
                     return true;
                 });
                 Assert.Equal("单据回收", suggested);
@@ -295,14 +273,14 @@ namespace Tests
             frmRecoverOrder form = Open("admin", "admin123", messages);
             try
             {
-                Button button = Ui.Run(() => Field<UserControl1>(form, "userControl11").Controls.OfType<Button>().Single());
-                Control grid = Ui.Run(() => Field<Control>(form, "gridControl1"));
+                Button button = Ui.Run(() => Ui.Field<UserControl1>(form, "userControl11").Controls.OfType<Button>().Single());
+                Control grid = Ui.Run(() => Ui.Field<Control>(form, "gridControl1"));
                 Rectangle shown = Ui.Run(() => grid.Bounds);
                 Ui.Run(button.PerformClick);
                 Ui.Pump(200);
                 Ui.Run(() =>
                 {
-                    Assert.False(Field<Panel>(form, "panel1").Visible);
+                    Assert.False(Ui.Field<Panel>(form, "panel1").Visible);
                     Assert.Equal("+", button.Text);
                     Assert.Equal(new Rectangle(shown.X, shown.Y - 57, shown.Width, shown.Height + 57), grid.Bounds);
                 });
@@ -310,7 +288,7 @@ namespace Tests
                 Ui.Pump(200);
                 Ui.Run(() =>
                 {
-                    Assert.True(Field<Panel>(form, "panel1").Visible);
+                    Assert.True(Ui.Field<Panel>(form, "panel1").Visible);
                     Assert.Equal("-", button.Text);
                     Assert.Equal(shown, grid.Bounds);
                 });
@@ -324,14 +302,11 @@ namespace Tests
         [Fact]
         public void A_super_admin_bound_to_a_stock_searches_and_picks_only_that_stock()
         {
-            backEnd.Edit(store =>
+            backEnd.Edit(data =>
             {
-                DataSet data = new DataSet();
-                data.ReadXml(store, XmlReadMode.ReadSchema);
                 DataRow admin = data.Tables["BaseUser"].Select("UserID = 'admin'")[0];
                 admin["StockPKID"] = "002";
                 admin["ViewDays"] = 30;
-                data.WriteXml(store, XmlWriteMode.WriteSchema);
             });
             frmRecoverOrder form = null;
             try
@@ -339,14 +314,14 @@ namespace Tests
                 List<string> messages = new List<string>();
                 form = Open("admin", "admin123", messages);
                 Assert.Empty(messages);
-                Assert.Equal("门店仓", Ui.Run(() => Field<TextBox>(form, "textBox2").Text));
+                Assert.Equal("门店仓", Ui.Run(() => Ui.Field<TextBox>(form, "textBox2").Text));
                 Assert.Equal(new[] { "D240604 仓库调货" }, Rows(form));
                 // ViewDays 30: the start date goes back 30 days at most.
-                Assert.Equal(DateTime.Today.AddDays(-30), Ui.Run(() => Field<DateTimePicker>(form, "dateTimePicker1").MinDate.Date));
+                Assert.Equal(DateTime.Today.AddDays(-30), Ui.Run(() => Ui.Field<DateTimePicker>(form, "dateTimePicker1").MinDate.Date));
 
                 Assert.Equal(new[] { "门店仓 True" }, Pick(form));
                 // Picking none falls back to the user's own stock.
-                Assert.Equal("", Ui.Run(() => Field<TextBox>(form, "textBox2").Text));
+                Assert.Equal("", Ui.Run(() => Ui.Field<TextBox>(form, "textBox2").Text));
                 Assert.Empty(Search(form, -2, 0));
                 Assert.Equal(new[] { "D240602 退供应商", "D240604 仓库调货", "D240606 采购", "D240608 采购" }, Rows(form));
             }

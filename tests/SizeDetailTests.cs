@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CallAdmin;
 using DevExpress.XtraGrid.Views.Grid;
@@ -27,22 +25,6 @@ namespace Tests
             this.backEnd = backEnd;
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static ToolStripItem Menu(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripItem found = item.Name == name ? item : item is ToolStripMenuItem ? Menu(((ToolStripMenuItem)item).DropDownItems, name) : null;
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         frmMain main;
 
         // Logs in as admin, clicks 规格二明细设定 and returns the window it opened.
@@ -50,7 +32,7 @@ namespace Tests
         {
             List<string> messages = new List<string>();
             main = Session.ShowMain("admin", "admin123", messages);
-            messages.AddRange(Ui.Messages(() => Menu(main.MainMenuStrip.Items, "toolTwoDetail").PerformClick()));
+            messages.AddRange(Ui.Messages(() => Ui.Menu(main.MainMenuStrip.Items, "toolTwoDetail").PerformClick()));
             Assert.Empty(messages);
             return Ui.Run(() => main.MdiChildren.OfType<frmSizeDetail>().Single());
         }
@@ -62,7 +44,7 @@ namespace Tests
 
         static DataGridView Table(frmSizeDetail form)
         {
-            return (DataGridView)Field<Control>(form, "gridControl1").Controls[0];
+            return (DataGridView)Ui.Field<Control>(form, "gridControl1").Controls[0];
         }
 
         // The grid's rows as shown: category, position, number, name, used, stopped.
@@ -73,7 +55,7 @@ namespace Tests
 
         static int Focused(frmSizeDetail form)
         {
-            return Ui.Run(() => Field<GridView>(form, "gridView1").FocusedRowHandle);
+            return Ui.Run(() => Ui.Field<GridView>(form, "gridView1").FocusedRowHandle);
         }
 
         // Moves to the cell as a click would, and types text into its editor when it opens;
@@ -98,20 +80,18 @@ namespace Tests
         // The toolbar as enabled buttons, the delete button by its text.
         static string Tools(frmSizeDetail form)
         {
-            return Ui.Run(() => string.Join(",", new[] { "toolAdd", "toolSave", "toolDel", "toolCancel" }.Select(n => Field<ToolStripButton>(form, n)).Where(b => b.Enabled).Select(b => b.Text.Trim())));
+            return Ui.Run(() => string.Join(",", new[] { "toolAdd", "toolSave", "toolDel", "toolCancel" }.Select(n => Ui.Field<ToolStripButton>(form, n)).Where(b => b.Enabled).Select(b => b.Text.Trim())));
         }
 
         static List<string> Click(frmSizeDetail form, string button, DialogResult answer = DialogResult.OK)
         {
-            return Ui.Messages(Field<ToolStripButton>(form, button).PerformClick, answer);
+            return Ui.Messages(Ui.Field<ToolStripButton>(form, button).PerformClick, answer);
         }
 
         // The size in the back end's store: "position name used stopped", null when missing.
         string Stored(string categoryId, string sizeId)
         {
-            DataSet data = new DataSet();
-            data.ReadXml(Path.Combine(backEnd.Data, "Store.xml"), XmlReadMode.ReadSchema);
-            DataRow row = data.Tables["BaseSizeOne"].Rows.Cast<DataRow>().FirstOrDefault(r => r["SizeCategoryID"].ToString() == categoryId && r["SizeID"].ToString() == sizeId);
+            DataRow row = backEnd.Store().Tables["BaseSizeOne"].Rows.Cast<DataRow>().FirstOrDefault(r => r["SizeCategoryID"].ToString() == categoryId && r["SizeID"].ToString() == sizeId);
             return row == null ? null : row["SizePostion"] + " " + row["SizeDesc"] + " " + row["UsedFlag"] + " " + row["StopFlag"];
         }
 
@@ -124,12 +104,12 @@ namespace Tests
                 Assert.Equal("规格二明细设定", Ui.Run(() => form.Text));
                 Assert.Equal(new[] { "01 1 S 小号 1 0", "01 2 M 中号 0 0", "01 3 L 大号 0 0", "02 1 38 38码 0 0", "02 2 39 39码 0 0", "99 1 99 均码 1 0" }, Rows(form));
                 Assert.Equal("新增,停用", Tools(form));
-                Assert.Empty(Ui.Messages(() => Field<CheckBox>(form, "chkShowTy").Checked = true));
+                Assert.Empty(Ui.Messages(() => Ui.Field<CheckBox>(form, "chkShowTy").Checked = true));
                 Assert.Equal(7, Rows(form).Length);
                 Assert.Contains("01 4 XL 加大号 0 1", Rows(form));
-                Assert.Empty(Ui.Messages(() => Field<TextBox>(form, "textBox1").Text = "号"));
+                Assert.Empty(Ui.Messages(() => Ui.Field<TextBox>(form, "textBox1").Text = "号"));
                 Assert.Equal(new[] { "01 1 S 小号 1 0", "01 2 M 中号 0 0", "01 3 L 大号 0 0", "01 4 XL 加大号 0 1" }, Rows(form));
-                Assert.Empty(Ui.Messages(() => Field<CheckBox>(form, "chkShowTy").Checked = false));
+                Assert.Empty(Ui.Messages(() => Ui.Field<CheckBox>(form, "chkShowTy").Checked = false));
                 Assert.Equal(3, Rows(form).Length);
             }
             finally
@@ -180,7 +160,7 @@ namespace Tests
             frmSizeDetail form = Open();
             try
             {
-                Ui.Run(() => Field<GridView>(form, "gridView1").FocusedRowHandle = 2);
+                Ui.Run(() => Ui.Field<GridView>(form, "gridView1").FocusedRowHandle = 2);
                 Assert.Equal("新增,删除", Tools(form));
                 Assert.Empty(Click(form, "toolDel"));
                 Assert.Equal(new[] { "01 1 S 小号 1 0", "01 2 M 中号 0 0", "02 1 38 38码 0 0", "02 2 39 39码 0 0", "99 1 99 均码 1 0" }, Rows(form));
@@ -212,7 +192,7 @@ namespace Tests
             frmSizeDetail form = Open();
             try
             {
-                Ui.Run(() => Field<CheckBox>(form, "chkShowTy").Checked = true);
+                Ui.Run(() => Ui.Field<CheckBox>(form, "chkShowTy").Checked = true);
                 Assert.Equal("新增,停用", Tools(form));
                 Assert.Empty(Click(form, "toolDel"));
                 Assert.Equal("01 1 S 小号 1 1", Rows(form)[0]);
@@ -224,7 +204,7 @@ namespace Tests
                 Assert.Equal("新增,停用", Tools(form));
 
                 // Stopped while stopped sizes are hidden: the row leaves the list.
-                Ui.Run(() => Field<CheckBox>(form, "chkShowTy").Checked = false);
+                Ui.Run(() => Ui.Field<CheckBox>(form, "chkShowTy").Checked = false);
                 Assert.Empty(Click(form, "toolDel"));
                 Assert.Equal(new[] { "01 2 M 中号 0 0", "01 3 L 大号 0 0", "02 1 38 38码 0 0", "02 2 39 39码 0 0", "99 1 99 均码 1 0" }, Rows(form));
                 Assert.Equal("1 小号 1 1", Stored("01", "S"));

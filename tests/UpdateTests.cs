@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using Tests.Support;
 using Xunit;
 
 namespace Tests
@@ -49,22 +50,11 @@ namespace Tests
             update = Process.Start(si);
         }
 
-        static string Run(string file, string args, string cwd = "/")
-        {
-            ProcessStartInfo si = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = cwd };
-            using (Process p = Process.Start(si))
-            {
-                string s = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return s;
-            }
-        }
-
         // xdotool's --name match misses CJK titles, so names are compared one window at a time.
         static string Window(string title)
         {
-            foreach (string w in Run("xdotool", "search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
-                if (Run("xdotool", "getwindowname " + w).Trim() == title)
+            foreach (string w in Command.Run("xdotool", "search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                if (Command.Run("xdotool", "getwindowname " + w).Trim() == title)
                     return w;
             return null;
         }
@@ -99,12 +89,12 @@ namespace Tests
             Directory.CreateDirectory(dir + "/pkg/Report");
             File.WriteAllText(dir + "/pkg/new.txt", "new");
             File.WriteAllText(dir + "/pkg/Report/a.frx", "report");
-            Run("arj", "a -r -y " + app + "/" + Ver + "Update.tmp *", dir + "/pkg");
+            Command.Run("arj", "a -r -y " + app + "/" + Ver + "Update.tmp *", dir + "/pkg");
             File.WriteAllText(app + "/CallAdmin.exe", "#!/bin/sh\necho started > " + dir + "/started\n");
-            Run("chmod", "+x " + app + "/CallAdmin.exe");
+            Command.Run("chmod", "+x " + app + "/CallAdmin.exe");
             Start();
 
-            Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
+            Command.Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
 
             Assert.True(update.WaitForExit(30000));
             Assert.Equal("new", File.ReadAllText(app + "/new.txt"));
@@ -122,7 +112,7 @@ namespace Tests
             Start();
 
             // Ctrl+C copies the message box's text to the clipboard.
-            Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
+            Command.Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
             Thread.Sleep(500);
             Assert.Contains("升级版本号不能为空", Clipboard.GetText());
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -81,15 +82,26 @@ namespace Tests.Support
             Start();
         }
 
+        /// <summary>The server's store (Store.xml) as it is now.</summary>
+        public DataSet Store()
+        {
+            DataSet data = new DataSet();
+            data.ReadXml(Path.Combine(Data, "Store.xml"), XmlReadMode.ReadSchema);
+            return data;
+        }
+
         /// <summary>
-        /// For a test that needs other data: the server stops, edit changes its store (given the
-        /// path of Store.xml) and the server starts again on it. Restart brings the seed back.
+        /// For a test that needs other data: the server stops, edit changes its store (Store.xml
+        /// read as a DataSet, written back after) and the server starts again on it. Restart
+        /// brings the seed back.
         /// </summary>
-        public void Edit(Action<string> edit)
+        public void Edit(Action<DataSet> edit)
         {
             server.Kill();
             server.WaitForExit();
-            edit(Path.Combine(Data, "Store.xml"));
+            DataSet data = Store();
+            edit(data);
+            data.WriteXml(Path.Combine(Data, "Store.xml"), XmlWriteMode.WriteSchema);
             Launch();
         }
 

@@ -8,6 +8,9 @@
 //   Ui.Focus(form);                               // X keyboard focus, for SendKeys and real keys
 //   List<string> texts = Ui.Messages(() => form.button1.PerformClick());
 //                                                 // answers every MessageBox (OK), returns its texts
+//   string text = Ui.MessageText(f);              // f's text when f is a MessageBox, else null
+//   Ui.Field<Button>(form, "button1")             // a private field, of the form's class or a base
+//   Ui.Menu(form.MainMenuStrip.Items, "toolKd")   // the menu item of that name, at any depth
 //   Ui.Modal(() => form.ShowDialog(), f =>        // f: each new top-level form while start blocks
 //   {
 //       ... read f ...;
@@ -155,17 +158,45 @@ namespace Tests.Support
 			var texts = new List<string>();
 			Modal(start, f =>
 			{
-				// Mono's MessageBox is the internal form MessageBox.MessageBoxForm; its text is a field.
-				FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				string text = MessageText(f);
 				if (text == null)
 					return false;
-				texts.Add((string)text.GetValue(f));
+				texts.Add(text);
 				if (captions != null)
 					captions.Add(f.Text);
 				f.DialogResult = answer;
 				return true;
 			});
 			return texts;
+		}
+
+		// The text of the message box f; null when f is no message box.
+		public static string MessageText(Form f)
+		{
+			// Mono's MessageBox is the internal form MessageBox.MessageBoxForm; its text is a field.
+			FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+			return text == null ? null : (string)text.GetValue(f);
+		}
+
+		// The private field of that name, declared by the object's class or one of its bases.
+		public static T Field<T>(object o, string name)
+		{
+			Type type = o.GetType();
+			while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+				type = type.BaseType;
+			return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		}
+
+		// The menu item of that name among items and their submenus; null when there is none.
+		public static ToolStripItem Menu(ToolStripItemCollection items, string name)
+		{
+			foreach (ToolStripItem item in items)
+			{
+				ToolStripItem found = item.Name == name ? item : item is ToolStripMenuItem ? Menu(((ToolStripMenuItem)item).DropDownItems, name) : null;
+				if (found != null)
+					return found;
+			}
+			return null;
 		}
 	}
 }
