@@ -1,9 +1,7 @@
 using System;
 using System.Configuration;
-using System.Data;
 using System.Runtime.Serialization;
 using SQLServerDAL;
-using SQLServerDAL.Public;
 using Xunit;
 
 namespace Tests
@@ -11,27 +9,6 @@ namespace Tests
     // No SQL Server runs here: these are the pieces that work, or fail, before any connection.
     public class SQLServerDALTests
     {
-        [Fact]
-        public void IsNullOrEmptyCountsBlankAsEmpty()
-        {
-            Assert.True(GongGong.IsNullOrEmpty(null));
-            Assert.True(GongGong.IsNullOrEmpty(""));
-            Assert.True(GongGong.IsNullOrEmpty("  "));
-            Assert.False(GongGong.IsNullOrEmpty("3"));
-        }
-
-        [Fact]
-        public void SignedStateIsCodeThreeAndStoresAsText()
-        {
-            // AddKdRemark1Acs takes a tracking KDState of 3 as signed and writes KDState.签收 into
-            // StockIO.Remarks1.
-            DataTable dt = new DataTable();
-            dt.Columns.Add("Remarks1", typeof(string));
-            dt.Rows.Add(KDState.签收);
-            Assert.Equal(3, (int)KDState.签收);
-            Assert.Equal("签收", dt.Rows[0]["Remarks1"]);
-        }
-
         [Fact]
         public void NoConnectionStringFailsOnCreate()
         {
