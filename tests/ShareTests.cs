@@ -2,7 +2,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
-using System.Xml;
 using CallAdmin;
 using Xunit;
 
@@ -14,7 +13,7 @@ namespace Tests
         static readonly string ConfigPath = typeof(Share).Assembly.Location + ".config";
 
         [Fact]
-        public void SetValueIsReadBackHereByANewProcessAndByUpdate()
+        public void SetValueIsReadBackHereAndByANewProcess()
         {
             byte[] saved = File.ReadAllBytes(ConfigPath);
             try
@@ -33,13 +32,6 @@ namespace Tests
                     p.WaitForExit();
                     Assert.Equal("9.8.7.6", output.Trim());
                 }
-
-                // Update.exe's reading (003_Update Form1_Load).
-                XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(ConfigPath);
-                XmlNode sNode = xmlDoc.SelectSingleNode("//appSettings");
-                XmlElement xe = (XmlElement)sNode.SelectSingleNode("//add[@key='VersonOfAgent']");
-                Assert.Equal("9.8.7.6", xe.GetAttribute("value"));
             }
             finally
             {

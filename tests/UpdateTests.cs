@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using CallAdmin;
 using Tests.Support;
 using Xunit;
 
@@ -15,6 +16,8 @@ namespace Tests
     {
         const string Top = "/u";
         const string Ver = "2.0.0.0";
+        // CallAdmin's settings file, the one beside the CallAdmin assembly the tests load.
+        static readonly string ConfigPath = typeof(Share).Assembly.Location + ".config";
         readonly bool hadTop = Directory.Exists(Top);
         readonly string dir = Top + "/t" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string app;
@@ -36,10 +39,21 @@ namespace Tests
             else Directory.Delete(Top, true);
         }
 
-        void Config(string key)
+        // The program's settings as CallAdmin's Share writes them (the version removed when null),
+        // copied beside Update.exe; CallAdmin's own file is restored.
+        void Config(string version)
         {
-            File.WriteAllText(app + "/CallAdmin.exe.config", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n    <add key=\""
-                + key + "\" value=\"" + Ver + "\" />\n  </appSettings>\n</configuration>\n");
+            byte[] saved = File.ReadAllBytes(ConfigPath);
+            try
+            {
+                if (version == null) Share.RemoveValue("VersonOfAgent");
+                else Share.SetValue("VersonOfAgent", version);
+                File.Copy(ConfigPath, app + "/CallAdmin.exe.config");
+            }
+            finally
+            {
+                File.WriteAllBytes(ConfigPath, saved);
+            }
         }
 
         void Start()
@@ -73,7 +87,7 @@ namespace Tests
         [Fact]
         public void OpensAndReadsVersion()
         {
-            Config("VersonOfAgent");
+            Config(Ver);
             Start();
 
             // The form shows only after Form1_Load, which reports a missing version in a message box.
@@ -85,7 +99,7 @@ namespace Tests
         [Fact]
         public void ButtonUnpacksPackageAndStartsCallAdmin()
         {
-            Config("VersonOfAgent");
+            Config(Ver);
             Directory.CreateDirectory(dir + "/pkg/Report");
             File.WriteAllText(dir + "/pkg/new.txt", "new");
             File.WriteAllText(dir + "/pkg/Report/a.frx", "report");
@@ -108,7 +122,7 @@ namespace Tests
         [Fact]
         public void MissingVersionShowsMessage()
         {
-            Config("Other");
+            Config(null);
             Start();
 
             // Ctrl+C copies the message box's text to the clipboard.
