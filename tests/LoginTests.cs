@@ -40,17 +40,17 @@ namespace Tests
             frmLogin form = null;
             try
             {
-                Share.SetValue("DogIp", "192.168.1.5");
+                Share.SetValue("DogIp", "127.0.0.2");
                 form = Ui.Run(() => { frmLogin f = new frmLogin(); f.Show(); return f; });
                 Button login = Ui.Run(() =>
                 {
                     Assert.Equal(typeof(frmLogin).Assembly.GetName().Version.ToString(), Find<Label>(form, "lblBanBen").Text);
                     TextBox dogs = Find<TextBox>(form, "txtDogs");
-                    Assert.Equal("192.168.1.5", dogs.Text);
+                    Assert.Equal("127.0.0.2", dogs.Text);
                     Click(Find<CheckBox>(form, "checkBox1"));
                     Assert.Equal("127.0.0.1", dogs.Text);
                     Click(Find<CheckBox>(form, "checkBox1"));
-                    Assert.Equal("192.168.1.5", dogs.Text);
+                    Assert.Equal("127.0.0.2", dogs.Text);
                     Find<TextBox>(form, "textBox1").Text = "admin";
                     Find<TextBox>(form, "textBox2").Text = "admin123";
                     return Find<Button>(form, "button1");
@@ -128,8 +128,9 @@ namespace Tests
             Process p = Process.Start(psi);
             try
             {
-                // xdotool matches the title's Latin part (友米CRM后台 用户登录). 关闭 is at (295, 218)
-                // of the 415 pixels wide window, as laid out at the screen's font size.
+                // xdotool matches the title's Latin part (友米CRM后台 用户登录). 关闭 spans (295, 218)
+                // to (370, 241) of the 415 pixels wide window: the click goes to (330, 226) inside it,
+                // scaled as the window is laid out at the screen's font size.
                 string window = Command.Run("timeout", "20 xdotool search --sync --name CRM").Trim();
                 string width = Command.Run("xdotool", "getwindowgeometry --shell " + window).Split('\n').First(l => l.StartsWith("WIDTH="));
                 double scale = int.Parse(width.Substring(6)) / 415.0;
