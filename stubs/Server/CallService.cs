@@ -19,11 +19,6 @@ namespace Server
         // The columns of a courier that its face-sheet settings fill (savekdprint1 order).
         const string KdPrint = "Partnerid,PassWord,DSPartnerid,DSPassWord,customerCode,customerID,appKey,jdtime,expires_in,access_refresh_token,expressurl,expressurl2,senderstel,kdInfo,KdDescPrinterName,faceinfo";
 
-        static bool Is(DataRow r, string column, object value)
-        {
-            return r[column].ToString() == Convert.ToString(value);
-        }
-
         static DataRow Kd(int kdId)
         {
             DataRow kd = Store.Find("BaseKd", "KDID", kdId);
@@ -70,7 +65,7 @@ namespace Server
                     error = "用户名不存在";
                     return null;
                 }
-                return Store.Result(Store.Table("BaseRight", r => Is(r, "RoleGroupPKID", user["RoleGroupPKID"])));
+                return Store.Result(Store.Table("BaseRight", r => Store.Is(r, "RoleGroupPKID", user["RoleGroupPKID"])));
             }
         }
 
@@ -78,21 +73,21 @@ namespace Server
         public DataSet GetPubConfig(string serialNumber, DateTime thetime, string yzm, string userName, int[] configIds, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("PubConfig", r => (configIds ?? new int[0]).Any(id => Is(r, "ConfigID", id))));
+            return Store.Result(Store.Table("PubConfig", r => (configIds ?? new int[0]).Any(id => Store.Is(r, "ConfigID", id))));
         }
 
         [WebMethod, SoapDocumentMethod(A + "GetZhuDaProduct", RequestNamespace = A, ResponseNamespace = A)]
         public DataSet GetZhuDaProduct(string serialNumber, DateTime thetime, string yzm, string userName, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("BaseCustom", r => Is(r, "Type", 1)));
+            return Store.Result(Store.Table("BaseCustom", r => Store.Is(r, "Type", 1)));
         }
 
         [WebMethod, SoapDocumentMethod(A + "GetMeiTi", RequestNamespace = A, ResponseNamespace = A)]
         public DataSet GetMeiTi(string serialNumber, DateTime thetime, string yzm, string userName, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("BaseCustom", r => Is(r, "Type", 2)));
+            return Store.Result(Store.Table("BaseCustom", r => Store.Is(r, "Type", 2)));
         }
 
         [WebMethod, SoapDocumentMethod(A + "GetGysList", RequestNamespace = A, ResponseNamespace = A)]
@@ -106,7 +101,7 @@ namespace Server
         public DataSet GetZdType(string serialNumber, DateTime thetime, string yzm, string userName, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("PubStaticData", r => Is(r, "Type", "ZdType")));
+            return Store.Result(Store.Table("PubStaticData", r => Store.Is(r, "Type", "ZdType")));
         }
 
         /// <summary>"BaseStock": the stocks in use; "AllBaseStock": stopped ones too.</summary>
@@ -115,7 +110,7 @@ namespace Server
         {
             error = "";
             if (tabName == "AllBaseStock") return Store.Result(Store.Table("BaseStock", r => true));
-            if (tabName == "BaseStock") return Store.Result(Store.Table("BaseStock", r => Is(r, "StopFlag", 0)));
+            if (tabName == "BaseStock") return Store.Result(Store.Table("BaseStock", r => Store.Is(r, "StopFlag", 0)));
             error = "没有该基础资料：" + tabName;
             return null;
         }
@@ -124,7 +119,7 @@ namespace Server
         public DataSet getPubStaticData(string serialNumber, DateTime thetime, string yzm, string userName, int Id, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("PubStaticData", r => Is(r, "Id", Id)));
+            return Store.Result(Store.Table("PubStaticData", r => Store.Is(r, "Id", Id)));
         }
 
         [WebMethod, SoapDocumentMethod(A + "savePubStaticData", RequestNamespace = A, ResponseNamespace = A)]
@@ -168,7 +163,7 @@ namespace Server
         [WebMethod, SoapDocumentMethod(A + "GetStock", RequestNamespace = A, ResponseNamespace = A)]
         public DataSet GetStock(string serialNumber, DateTime thetime, string yzm, string userName, string StockPKID, out string error)
         {
-            DataTable t = Store.Table("BaseStock", r => Is(r, "StockPKID", StockPKID));
+            DataTable t = Store.Table("BaseStock", r => Store.Is(r, "StockPKID", StockPKID));
             error = t.Rows.Count == 0 ? "没有该仓库：" + StockPKID : "";
             return Store.Result(t);
         }
@@ -194,9 +189,9 @@ namespace Server
                 if (ds == null || ds.Tables.Count == 0) throw new Exception("没有库存数据");
                 foreach (DataRow r in ds.Tables[0].Rows)
                 {
-                    DataRow kc = Store.Rows("StockKc").FirstOrDefault(k => Is(k, "warehouseCode", r["warehouseCode"]) && Is(k, "barcode", r["barcode"])) ?? Store.Add("StockKc");
+                    DataRow kc = Store.Rows("StockKc").FirstOrDefault(k => Store.Is(k, "warehouseCode", r["warehouseCode"]) && Store.Is(k, "barcode", r["barcode"])) ?? Store.Add("StockKc");
                     foreach (DataColumn c in kc.Table.Columns) kc[c.ColumnName] = r[c.ColumnName];
-                    foreach (DataRow stock in Store.Rows("BaseStock").Where(s => Is(s, "warehousecode", r["warehouseCode"])))
+                    foreach (DataRow stock in Store.Rows("BaseStock").Where(s => Store.Is(s, "warehousecode", r["warehouseCode"])))
                         stock["stockinfo"] = stockinfo;
                 }
             });
@@ -225,7 +220,7 @@ namespace Server
             jg = null;
             strFileName = error = "";
             string[] stocks = (stockPkId ?? "").Split(',').Select(s => s.Trim(' ', '\'')).Where(s => s != "").ToArray();
-            return Store.Result(Store.Table("StockIO", r => Is(r, "DeleteFlag", 1)
+            return Store.Result(Store.Table("StockIO", r => Store.Is(r, "DeleteFlag", 1)
                 && (DateTime)r["WorkDate"] >= startDate.Date && (DateTime)r["WorkDate"] < endDate.Date.AddDays(1)
                 && r["Remarks"].ToString().Contains(remark ?? "") && r["DescID"].ToString().Contains(descId ?? "")
                 && (stocks.Length == 0 || stocks.Contains(r["StockPKID"].ToString()))));
@@ -233,7 +228,7 @@ namespace Server
 
         static DataRow Deleted(int pkId)
         {
-            DataRow r = Store.Rows("StockIO").FirstOrDefault(d => Is(d, "PKID", pkId) && Is(d, "DeleteFlag", 1));
+            DataRow r = Store.Rows("StockIO").FirstOrDefault(d => Store.Is(d, "PKID", pkId) && Store.Is(d, "DeleteFlag", 1));
             if (r == null) throw new Exception("该单据不存在或已经还原");
             return r;
         }
@@ -256,7 +251,7 @@ namespace Server
         public DataSet GetPropDatail(string serialNumber, DateTime thetime, string yzm, string userName, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("BaseSizeTwo", r => true, "BaseSizeTwoView"), Store.Table("BaseSizeOne", r => Is(r, "StopFlag", 0), "BaseSizeOneView"));
+            return Store.Result(Store.Table("BaseSizeTwo", r => true, "BaseSizeTwoView"), Store.Table("BaseSizeOne", r => Store.Is(r, "StopFlag", 0), "BaseSizeOneView"));
         }
 
         /// <summary>ty 1 shows stopped sizes too; text is looked for in category, number and name.</summary>
@@ -270,13 +265,13 @@ namespace Server
                 return null;
             }
             text = text ?? "";
-            return Store.Result(Store.Table("BaseSizeOne", r => (ty == 1 || Is(r, "StopFlag", 0))
+            return Store.Result(Store.Table("BaseSizeOne", r => (ty == 1 || Store.Is(r, "StopFlag", 0))
                 && (r["SizeCategoryID"].ToString().Contains(text) || r["SizeID"].ToString().Contains(text) || r["SizeDesc"].ToString().Contains(text)), tabName));
         }
 
         static DataRow Size(string categoryId, string sizeId)
         {
-            return Store.Rows("BaseSizeOne").FirstOrDefault(r => Is(r, "SizeCategoryID", categoryId) && Is(r, "SizeID", sizeId));
+            return Store.Rows("BaseSizeOne").FirstOrDefault(r => Store.Is(r, "SizeCategoryID", categoryId) && Store.Is(r, "SizeID", sizeId));
         }
 
         /// <summary>Adds a size (empty before-keys) or changes the size that had the before-keys.</summary>
@@ -305,7 +300,7 @@ namespace Server
                 DataRow row = Size(categoryId, sizeId);
                 if (row == null) throw new Exception("该规格二明细不存在：" + sizeId);
                 if (isok != -1) row["StopFlag"] = isok;
-                else if (Is(row, "UsedFlag", 1)) throw new Exception("该规格二明细已经使用，不能删除");
+                else if (Store.Is(row, "UsedFlag", 1)) throw new Exception("该规格二明细已经使用，不能删除");
                 else row.Delete();
             });
             return error == "";
@@ -329,14 +324,18 @@ namespace Server
         public DataSet GetKdListById(string serialNumber, DateTime thetime, string yzm, string userName, int kdId, out string error)
         {
             error = "";
-            return Store.Result(Store.Table("BaseKd", r => Is(r, "KDID", kdId)));
+            return Store.Result(Store.Table("BaseKd", r => Store.Is(r, "KDID", kdId)));
         }
 
         [WebMethod, SoapDocumentMethod(A + "savekdprint", RequestNamespace = A, ResponseNamespace = A)]
         public bool savekdprint(string serialNumber, DateTime thetime, string yzm, string userName, int KDID, string Partnerid, string PassWord, string DSPartnerid, string DSPassWord, string customerCode, string customerID, string appKey, long jdtime, long expires_in, string access_refresh_token, string expressurl, string expressurl2, string senderstel, string kdInfo, string KdDescPrinterName, out string error)
         {
-            error = Store.Change(() => Store.Set(Kd(KDID), KdPrint, Partnerid, PassWord, DSPartnerid, DSPassWord, customerCode, customerID, appKey, jdtime, expires_in, access_refresh_token, expressurl, expressurl2, senderstel, kdInfo, KdDescPrinterName, Kd(KDID)["faceinfo"]));
-            return error == "";
+            // savekdprint1 with the courier's faceinfo as it is.
+            lock (Store.Lock)
+            {
+                DataRow kd = Store.Find("BaseKd", "KDID", KDID);
+                return savekdprint1(serialNumber, thetime, yzm, userName, KDID, Partnerid, PassWord, DSPartnerid, DSPassWord, customerCode, customerID, appKey, jdtime, expires_in, access_refresh_token, expressurl, expressurl2, senderstel, kdInfo, KdDescPrinterName, kd == null ? null : kd["faceinfo"] as string, out error);
+            }
         }
 
         [WebMethod, SoapDocumentMethod(A + "savekdprint1", RequestNamespace = A, ResponseNamespace = A)]

@@ -59,10 +59,9 @@ namespace Server
                 if (lines.Length == 0) return;
                 string[] first = lines[0].Split(' ');
                 string[][] headers = lines.Skip(1).Select(l => new[] { l.Substring(0, l.IndexOf(':')).Trim(), l.Substring(l.IndexOf(':') + 1).Trim() }).ToArray();
-                Func<string, string> header = name => headers.Where(h => string.Equals(h[0], name, StringComparison.OrdinalIgnoreCase)).Select(h => h[1]).FirstOrDefault();
-                if (string.Equals(header("Expect"), "100-continue", StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(Header(headers, "Expect"), "100-continue", StringComparison.OrdinalIgnoreCase))
                     Write(s, "HTTP/1.1 100 Continue\r\n\r\n");
-                byte[] body = new byte[int.Parse(header("Content-Length") ?? "0")];
+                byte[] body = new byte[int.Parse(Header(headers, "Content-Length") ?? "0")];
                 for (int read = 0, r; read < body.Length && (r = s.Read(body, read, body.Length - read)) > 0; read += r) ;
                 // A request through a proxy names the whole URI; only its path and query count here.
                 string target = first[1].StartsWith("http://") ? new Uri(first[1]).PathAndQuery : first[1];
@@ -71,7 +70,7 @@ namespace Server
                     object answer;
                     try
                     {
-                        answer = Rest.Answer(target, header("Host") ?? "127.0.0.1:" + Port, header("Authorization"), body);
+                        answer = Rest.Answer(target, Header(headers, "Host") ?? "127.0.0.1:" + Port, Header(headers, "Authorization"), body);
                     }
                     catch (Exception ex)
                     {
@@ -89,6 +88,12 @@ namespace Server
                 Write(s, "HTTP/1.1 " + w.Status + "\r\n" + w.Head + "Content-Length: " + w.Output.Length + "\r\nConnection: close\r\n\r\n");
                 w.Output.WriteTo(s);
             }
+        }
+
+        /// <summary>The value of the named request header, null when there is none.</summary>
+        static string Header(string[][] headers, string name)
+        {
+            return headers.Where(h => string.Equals(h[0], name, StringComparison.OrdinalIgnoreCase)).Select(h => h[1]).FirstOrDefault();
         }
 
         static void Write(Stream s, string text)
@@ -118,7 +123,7 @@ namespace Server
 
             public override string GetHttpVerbName() { return verb; }
             public override string GetKnownRequestHeader(int index) { return GetUnknownRequestHeader(GetKnownRequestHeaderName(index)); }
-            public override string GetUnknownRequestHeader(string name) { return headers.Where(h => string.Equals(h[0], name, StringComparison.OrdinalIgnoreCase)).Select(h => h[1]).FirstOrDefault(); }
+            public override string GetUnknownRequestHeader(string name) { return Header(headers, name); }
             public override string[][] GetUnknownRequestHeaders() { return headers; }
             public override byte[] GetPreloadedEntityBody() { return body; }
             public override bool IsEntireEntityBodyIsPreloaded() { return true; }

@@ -27,8 +27,6 @@ namespace Server
 
         static int Int(string value, int empty) { return string.IsNullOrEmpty(value) ? empty : int.Parse(value); }
 
-        static bool Is(DataRow r, string column, object value) { return r[column].ToString() == Convert.ToString(value); }
-
         /// <summary>A row as a JSON object, with the given columns or all.</summary>
         static JObject Json(DataRow r, string columns = null)
         {
@@ -70,7 +68,7 @@ namespace Server
                 if (path.StartsWith("/api/apiappmsg/querydeliveryorderconfirmmessage/"))
                 {
                     int subAppId = int.Parse(path.Substring(path.LastIndexOf('/') + 1)), last = Int(q["lastMsgId"], 0);
-                    return Ok(Store.Rows("CloudConfirmMsg").Where(r => Is(r, "subAppId", subAppId) && (int)r["msgId"] > last).OrderBy(r => (int)r["msgId"]).Take(20)
+                    return Ok(Store.Rows("CloudConfirmMsg").Where(r => Store.Is(r, "subAppId", subAppId) && (int)r["msgId"] > last).OrderBy(r => (int)r["msgId"]).Take(20)
                         .Select(r => new { msgId = r["msgId"], subAppId = r["subAppId"], orderNumber = r["orderNumber"], merchantId = r["merchantId"], wmsId = r["wmsId"], cwOrderNumber = r["cwOrderNumber"],
                             logistics = r["code"].ToString() == "" ? new JObject[0] : new[] { Json(r, "expressId,code,no,name") } }).ToList());
                 }
@@ -79,17 +77,17 @@ namespace Server
                     case "/api/cloudwarehouse/wmslist":
                         return Page(Store.Rows("CloudWms"), q);
                     case "/api/cloudwarehouse/shoplist":
-                        return Page(Store.Rows("CloudShop").Where(r => q["WmsId"] == null || Is(r, "WmsId", q["WmsId"])), q);
+                        return Page(Store.Rows("CloudShop").Where(r => q["WmsId"] == null || Store.Is(r, "WmsId", q["WmsId"])), q);
                     case "/api/cloudwarehouse/list":
                         return Page(Store.Rows("CloudWarehouse"), q);
                     case "/api/cloudwarehouse/wmsexpress":
-                        return Page(Store.Rows("CloudExpress").Where(r => Int(q["wmsid"], 0) == 0 || Is(r, "wmsId", q["wmsid"])), q);
+                        return Page(Store.Rows("CloudExpress").Where(r => Int(q["wmsid"], 0) == 0 || Store.Is(r, "wmsId", q["wmsid"])), q);
                     case "/api/cloudwarehouse/getexpressmaps":
-                        return Ok(Store.Rows("CloudExpressMap").Where(r => Is(r, "platformType", q["platformType"])).Select(r => Json(r)).ToList());
+                        return Ok(Store.Rows("CloudExpressMap").Where(r => Store.Is(r, "platformType", q["platformType"])).Select(r => Json(r)).ToList());
                     case "/api/cloudwarehouse/getgystocklist":
                         DateTime from = DateTimeOffset.FromUnixTimeMilliseconds((long)input["starttime"]).LocalDateTime, to = DateTimeOffset.FromUnixTimeMilliseconds((long)input["endtime"]).LocalDateTime;
                         string barcode = (string)input["barcode"] ?? "";
-                        return Ok(Store.Rows("CloudStock").Where(r => Is(r, "wmsId", input["wmsId"]) && Is(r, "warehouseId", input["warehouseid"]) && (barcode == "" || Is(r, "barcode", barcode))
+                        return Ok(Store.Rows("CloudStock").Where(r => Store.Is(r, "wmsId", input["wmsId"]) && Store.Is(r, "warehouseId", input["warehouseid"]) && (barcode == "" || Store.Is(r, "barcode", barcode))
                             && (DateTime)r["ChangeTime"] >= from && (DateTime)r["ChangeTime"] <= to).Select(r => Json(r, "warehouseCode,barcode,number,roadNumber,salableNumber,pickNumber")).ToList());
                     case "/api/product/syncproducts":
                         return Change(() =>
@@ -101,7 +99,7 @@ namespace Server
                     case "/api/cloudwarehouse/deliveryorder":
                         return Change(() =>
                         {
-                            if (Store.Rows("CloudOrder").Any(r => Is(r, "wmsId", input["wmsId"]) && Is(r, "deliveryOrderNumber", input["orderNumber"]))) throw new Exception("订单已存在：" + input["orderNumber"]);
+                            if (Store.Rows("CloudOrder").Any(r => Store.Is(r, "wmsId", input["wmsId"]) && Store.Is(r, "deliveryOrderNumber", input["orderNumber"]))) throw new Exception("订单已存在：" + input["orderNumber"]);
                             string cw = "CW" + (Store.Rows("CloudOrder").Count() + 1).ToString("0000");
                             Store.Set(Store.Add("CloudOrder"), "wmsId,merchantId,cwOrderNumber,deliveryOrderNumber,deliveryState,shopCode,warehouseId,logisticsCode,logisticsNo,logisticsName,Reason",
                                 (int)input["wmsId"], (string)input["memberCode"], cw, (string)input["orderNumber"], 0, (string)input["shopCode"], (int)input["warehouseId"], (string)input["logisticsCode"], (string)input["logisticsNo"], (string)input["logisticsName"], "");
@@ -110,9 +108,9 @@ namespace Server
                     case "/api/cloudwarehouse/deliverycancle":
                         return Change(() =>
                         {
-                            DataRow order = Store.Rows("CloudOrder").FirstOrDefault(r => Is(r, "wmsId", input["PlatformId"]) && Is(r, "deliveryOrderNumber", input["OrderNumber"]));
+                            DataRow order = Store.Rows("CloudOrder").FirstOrDefault(r => Store.Is(r, "wmsId", input["PlatformId"]) && Store.Is(r, "deliveryOrderNumber", input["OrderNumber"]));
                             if (order == null) throw new Exception("订单不存在：" + input["OrderNumber"]);
-                            if (Is(order, "deliveryState", 2)) throw new Exception("订单已发货，不能取消");
+                            if (Store.Is(order, "deliveryState", 2)) throw new Exception("订单已发货，不能取消");
                             Store.Set(order, "deliveryState,Reason", 3, (string)input["Reason"]);
                             return "";
                         });
@@ -129,7 +127,7 @@ namespace Server
                         if (l == null) return Fail("没有该快递面单服务：" + q["platformId"]);
                         return Ok(new { accesstoken = l["accesstoken"], platformtype = l["platformType"], refreshtokenexpire = l["refreshtokenexpire"], id = l["Id"] });
                     case "/api/logistics/templates":
-                        return Ok(new { TemplateList = Store.Rows("JqTemplate").Where(r => (string)input["cpCode"] == null || Is(r, "cpCode", input["cpCode"])).Select(r => Json(r)).ToList() });
+                        return Ok(new { TemplateList = Store.Rows("JqTemplate").Where(r => (string)input["cpCode"] == null || Store.Is(r, "cpCode", input["cpCode"])).Select(r => Json(r)).ToList() });
                     case "/api/logistics/createorder":
                         return Change(() =>
                         {
@@ -162,7 +160,7 @@ namespace Server
                                 : new { url = files + "blank.png", token = Guid.NewGuid().ToString("N"), waybillNo = (string)d["masterWaybillNo"], seqNo = (int?)d["seq"] ?? 1, areaNo = 1, pageNo = 1 }).ToList()
                         });
                     case "/api/facesheet/querysheet":
-                        return Ok(Store.Rows("FaceSheet").Where(r => Is(r, "expressId", q["expressId"])).Select(r => new
+                        return Ok(Store.Rows("FaceSheet").Where(r => Store.Is(r, "expressId", q["expressId"])).Select(r => new
                         {
                             expressId = r["expressId"], sheetId = r["sheetId"], sheetName = r["sheetName"], sheetType = r["sheetType"],
                             imageUrl = files + r["imageFile"], templateUrl = files + r["templateFile"]
@@ -175,7 +173,7 @@ namespace Server
         static IEnumerable<DataRow> Waybills(JToken input)
         {
             string[] nos = (input["WaybillNos"] ?? new JArray()).Select(n => (string)n).ToArray();
-            return Store.Rows("JqWaybill").Where(r => Is(r, "OrderId", input["OrderId"]) || nos.Contains(r["WaybillNo"].ToString())).ToList();
+            return Store.Rows("JqWaybill").Where(r => Store.Is(r, "OrderId", input["OrderId"]) || nos.Contains(r["WaybillNo"].ToString())).ToList();
         }
 
         /// <summary>A change of the store whose thrown message becomes the answer's Message.</summary>
@@ -191,7 +189,7 @@ namespace Server
         {
             if (form["grant_type"] != "client_credentials") return new { code = 1, message = "unsupported_grant_type" };
             lock (Store.Lock)
-                if (!Store.Rows("CloudClient").Any(r => Is(r, "client_id", form["client_id"]) && Is(r, "client_secret", form["client_secret"])))
+                if (!Store.Rows("CloudClient").Any(r => Store.Is(r, "client_id", form["client_id"]) && Store.Is(r, "client_secret", form["client_secret"])))
                     return new { code = 1, message = "invalid_client" };
             string token = Guid.NewGuid().ToString("N");
             tokens[token] = DateTime.Now.AddSeconds(TokenSeconds);

@@ -44,9 +44,15 @@ namespace Server
             return data.Tables[table].Rows.Cast<DataRow>();
         }
 
+        /// <summary>Whether the row's column holds the value, compared as text.</summary>
+        public static bool Is(DataRow r, string column, object value)
+        {
+            return r[column].ToString() == Convert.ToString(value);
+        }
+
         public static DataRow Find(string table, string column, object value)
         {
-            return Rows(table).FirstOrDefault(r => r[column].ToString() == Convert.ToString(value));
+            return Rows(table).FirstOrDefault(r => Is(r, column, value));
         }
 
         public static DataRow Add(string table)
