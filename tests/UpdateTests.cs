@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using CallAdmin;
+using Tests.Support;
 using Xunit;
 
 namespace Tests
@@ -14,6 +16,8 @@ namespace Tests
     {
         const string Top = "/u";
         const string Ver = "2.0.0.0";
+        // CallAdmin's settings file, the one beside the CallAdmin assembly the tests load.
+        static readonly string ConfigPath = typeof(Share).Assembly.Location + ".config";
         readonly bool hadTop = Directory.Exists(Top);
         readonly string dir = Top + "/t" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string app;
@@ -35,10 +39,21 @@ namespace Tests
             else Directory.Delete(Top, true);
         }
 
-        void Config(string key)
+        // The program's settings as CallAdmin's Share writes them (the version removed when null),
+        // copied beside Update.exe; CallAdmin's own file is restored.
+        void Config(string version)
         {
-            File.WriteAllText(app + "/CallAdmin.exe.config", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n    <add key=\""
-                + key + "\" value=\"" + Ver + "\" />\n  </appSettings>\n</configuration>\n");
+            byte[] saved = File.ReadAllBytes(ConfigPath);
+            try
+            {
+                if (version == null) Share.RemoveValue("VersonOfAgent");
+                else Share.SetValue("VersonOfAgent", version);
+                File.Copy(ConfigPath, app + "/CallAdmin.exe.config");
+            }
+            finally
+            {
+                File.WriteAllBytes(ConfigPath, saved);
+            }
         }
 
         void Start()
@@ -49,22 +64,11 @@ namespace Tests
             update = Process.Start(si);
         }
 
-        static string Run(string file, string args, string cwd = "/")
-        {
-            ProcessStartInfo si = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = cwd };
-            using (Process p = Process.Start(si))
-            {
-                string s = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return s;
-            }
-        }
-
         // xdotool's --name match misses CJK titles, so names are compared one window at a time.
         static string Window(string title)
         {
-            foreach (string w in Run("xdotool", "search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
-                if (Run("xdotool", "getwindowname " + w).Trim() == title)
+            foreach (string w in Command.Run("xdotool", "search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                if (Command.Run("xdotool", "getwindowname " + w).Trim() == title)
                     return w;
             return null;
         }
@@ -83,7 +87,7 @@ namespace Tests
         [Fact]
         public void OpensAndReadsVersion()
         {
-            Config("VersonOfAgent");
+            Config(Ver);
             Start();
 
             // The form shows only after Form1_Load, which reports a missing version in a message box.
@@ -95,16 +99,16 @@ namespace Tests
         [Fact]
         public void ButtonUnpacksPackageAndStartsCallAdmin()
         {
-            Config("VersonOfAgent");
+            Config(Ver);
             Directory.CreateDirectory(dir + "/pkg/Report");
             File.WriteAllText(dir + "/pkg/new.txt", "new");
             File.WriteAllText(dir + "/pkg/Report/a.frx", "report");
-            Run("arj", "a -r -y " + app + "/" + Ver + "Update.tmp *", dir + "/pkg");
+            Command.Run("arj", "a -r -y " + app + "/" + Ver + "Update.tmp *", dir + "/pkg");
             File.WriteAllText(app + "/CallAdmin.exe", "#!/bin/sh\necho started > " + dir + "/started\n");
-            Run("chmod", "+x " + app + "/CallAdmin.exe");
+            Command.Run("chmod", "+x " + app + "/CallAdmin.exe");
             Start();
 
-            Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
+            Command.Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
 
             Assert.True(update.WaitForExit(30000));
             Assert.Equal("new", File.ReadAllText(app + "/new.txt"));
@@ -118,11 +122,11 @@ namespace Tests
         [Fact]
         public void MissingVersionShowsMessage()
         {
-            Config("Other");
+            Config(null);
             Start();
 
             // Ctrl+C copies the message box's text to the clipboard.
-            Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
+            Command.Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
             Thread.Sleep(500);
             Assert.Contains("升级版本号不能为空", Clipboard.GetText());
         }
