@@ -278,7 +278,9 @@ namespace Tests
                 Exception error = Record.Exception(() => Ui.Messages(form.Close, DialogResult.Yes, captions));
                 Assert.True(error == null || error is NullReferenceException, "" + error);
                 Assert.Equal(new[] { "询问" }, captions);
-                Ui.Pump(100);
+                // Mono raises ApplicationExit once its message loop has taken the quit message.
+                for (int i = 0; i < 50 && !exited; i++)
+                    Ui.Pump(100);
                 Assert.True(exited);
                 Assert.True(form.IsDisposed);
 
@@ -286,7 +288,8 @@ namespace Tests
                 exited = false;
                 form = Session.ShowMain("admin", "admin123", new List<string>());
                 Assert.Empty(Ui.Messages(() => Click(form, "toolExit")));
-                Ui.Pump(100);
+                for (int i = 0; i < 50 && !exited; i++)
+                    Ui.Pump(100);
                 Assert.True(exited);
                 Assert.True(form.IsDisposed);
             }
