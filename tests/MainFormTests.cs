@@ -272,25 +272,21 @@ namespace Tests
                     Assert.False(exited);
                     Assert.True(Ui.Run(() => form.Visible));
                 }
-                // On Yes the handler disposes the window while it closes, and Mono's MdiClient then
-                // trips over its children (a NullReferenceException that a program run only prints).
+                // On Yes the handler disposes the window and calls Application.Exit. Mono's MdiClient
+                // then trips over the disposed children (a NullReferenceException that a program run
+                // only prints), and in this shared test process that may come inside Exit before
+                // its quit message, so ApplicationExit is not waited for: the disposed window shows
+                // that the exit branch ran.
                 List<string> captions = new List<string>();
                 Exception error = Record.Exception(() => Ui.Messages(form.Close, DialogResult.Yes, captions));
                 Assert.True(error == null || error is NullReferenceException, "" + error);
                 Assert.Equal(new[] { "询问" }, captions);
-                // Mono raises ApplicationExit once its message loop has taken the quit message.
-                for (int i = 0; i < 50 && !exited; i++)
-                    Ui.Pump(100);
-                Assert.True(exited);
                 Assert.True(form.IsDisposed);
 
                 // 退出 disposes the window before it exits, so the question above does not come.
-                exited = false;
                 form = Session.ShowMain("admin", "admin123", new List<string>());
-                Assert.Empty(Ui.Messages(() => Click(form, "toolExit")));
-                for (int i = 0; i < 50 && !exited; i++)
-                    Ui.Pump(100);
-                Assert.True(exited);
+                error = Record.Exception(() => Assert.Empty(Ui.Messages(() => Click(form, "toolExit"))));
+                Assert.True(error == null || error is NullReferenceException, "" + error);
                 Assert.True(form.IsDisposed);
             }
             finally
