@@ -322,7 +322,8 @@ namespace Tests
                         FileDialog dialog = (FileDialog)owner.GetValue(f);
                         Control names = (Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                         names.Text = string.Join(" ", files.Select(file => "\"" + Path.Combine(folder, file) + "\""));
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                        // Clicked after this callback, so that a message box it shows is answered too.
+                        f.BeginInvoke((MethodInvoker)((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick);
                         return true;
                     }
                     messages.Add(Ui.MessageText(f));

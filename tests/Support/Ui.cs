@@ -39,6 +39,9 @@ namespace Tests.Support
 
 		static Ui()
 		{
+			// Mono's file dialogs open in the desktop folder and stop at a message box when it is
+			// missing, as on a fresh machine.
+			System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 			var ready = new ManualResetEvent(false);
 			Control c = null;
 			var thread = new Thread(() =>
