@@ -181,19 +181,21 @@ namespace Obdabex.WinApp.Controls
 				// A null DataSource throws here, and the outer catch makes the recalculation do
 				// nothing.
 				Type dataType = this.DataSource.GetType();
-				switch(dataType.FullName)
+				if(typeof(DataTable).IsAssignableFrom(dataType))
 				{
-					case "System.Data.DataTable":
-						dt = (DataTable)this.DataSource;
-						break;
-					case "System.Data.DataView":
-						dt = ((DataView)this.DataSource).Table ;
-						break;
-					case "System.Data.DataSet":
-						dt = ((DataSet)this.DataSource).Tables[this.DataMember];
-						break;
-					default:
-						return;
+					dt = (DataTable)this.DataSource;
+				}
+				else if(typeof(DataView).IsAssignableFrom(dataType))
+				{
+					dt = ((DataView)this.DataSource).Table ;
+				}
+				else if(typeof(DataSet).IsAssignableFrom(dataType))
+				{
+					dt = ((DataSet)this.DataSource).Tables[this.DataMember];
+				}
+				else
+				{
+					return;
 				}
 				
 				string tempa;
