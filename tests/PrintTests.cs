@@ -143,6 +143,8 @@ namespace Tests
         {
             string[] panels = { "panelsf", "paneldb", "panelyd", "panelyt", "panelzt", "panelsf", "panelEMS", "paneljd", "panelst", "panelbs", "paneljt", "paneljdky", "panelEmsNew", "panelJq" };
             string[] names = { "顺丰快递", "德邦物流", "韵达物流", "圆通物流", "中通快递", "顺丰电子面单", "EMS", "京东物流", "申通物流", "百世汇通", "集通物流", "京东快运", "EMS新版", "极七物流(京东)" };
+            // Template 10 stores its delivery type as a two-digit code.
+            backEnd.Edit(data => data.Tables["BaseKd"].Select("KDID = 11")[0]["kdInfo"] = "{\"deliveryType\":\"04\"}");
             Start();
             // The seed's accounts 1 to 14 have templates 0 to 13.
             for (int template = 0; template <= 13; template++)
@@ -157,6 +159,8 @@ namespace Tests
                     Assert.Equal(panels[id], panel.Name);
                     Button save = Ui.Field<Button>(f, "button1");
                     Assert.True(panel.Bottom <= save.Top && save.Bottom <= f.ClientSize.Height, f.Text);
+                    if (id == 10)
+                        Assert.Equal("站点自提", Ui.Field<ComboBox>(f, "cmbJtDeliveryType").Text);
                     if (id == 13)
                         Assert.Equal(new[] { "jdkd76x130(京东快递76x130)" }, Ui.Field<ComboBox>(f, "cmbjqtemplates").Items.Cast<JqLogisticsResponse.templates>().Select(t => t.standardTemplateName));
                     else

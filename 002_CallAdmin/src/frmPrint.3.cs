@@ -1740,7 +1740,7 @@ namespace CallAdmin
                         row5s["name"] = "派送上门";
                         dt5.Rows.Add(row5s);
                         row5s = dt5.NewRow();
-                        row5s["ID"] = 4;
+                        row5s["ID"] = "04";
                         row5s["name"] = "站点自提";
                         dt5.Rows.Add(row5s);
                         this.cmbJtDeliveryType.DisplayMember = "name";
