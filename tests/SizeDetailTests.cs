@@ -288,6 +288,8 @@ namespace Tests
                 Type(form, 6, 0, "02");
                 Type(form, 6, 1, "3");
                 Type(form, 6, 2, "40");
+                Assert.Equal(new[] { "资料已经修改是否保存？\r\n\r\n选<是>将保存修改的数据" }, Click(form, "toolClose", DialogResult.Cancel));
+                Assert.True(Ui.Run(() => form.Visible));
                 // A save that fails keeps the window open.
                 Assert.Equal(new[] { "资料已经修改是否保存？\r\n\r\n选<是>将保存修改的数据", "规格二名称不能为空" }, Click(form, "toolClose", DialogResult.Yes));
                 Assert.True(Ui.Run(() => form.Visible));

@@ -230,8 +230,8 @@ namespace CallAdmin
                         {
                             row.CancelEdit();
                             this.gridView1.RefreshRow(this.gridView1.FocusedRowHandle);
-                            this.gridView1.CloseEditor();
-                            this.gridView1.UpdateCurrentRow();
+                            this.gridView1.HideEditor();
+                            this.gridView1.CancelUpdateCurrentRow();
                         }
                         else row.RejectChanges();
 
@@ -433,7 +433,8 @@ namespace CallAdmin
         }
 
         /// <summary>
-        /// Only "Yes" saves. If that save throws, closing is cancelled so the edit is not lost.
+        /// Only "Yes" saves; "Cancel" keeps the window open. If that save throws, closing is cancelled
+        /// so the edit is not lost.
         /// </summary>
         private void frmSizeDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -451,6 +452,7 @@ namespace CallAdmin
                         this.gridView1.UpdateCurrentRow();
                         this.Save(this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle));
                     }
+                    else if (result == DialogResult.Cancel) e.Cancel = true;
 
                 }
             }

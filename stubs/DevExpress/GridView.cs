@@ -161,6 +161,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             Table.EndEdit();
         }
 
+        /// <summary>Closes the cell editor without writing its value into the row.</summary>
+        public void HideEditor()
+        {
+            Table.CancelEdit();
+            Table.EndEdit();
+        }
+
+        /// <summary>Drops the focused row's uncommitted edits; no RowUpdated follows.</summary>
+        public void CancelUpdateCurrentRow()
+        {
+            DataRowView item = Item(focused);
+            if (item != null)
+            {
+                item.CancelEdit();
+            }
+            rowEdited = false;
+        }
+
         /// <summary>Commits the focused row's edits; RowUpdated follows when an editor changed it.</summary>
         public void UpdateCurrentRow()
         {
