@@ -58,7 +58,7 @@ namespace CallAdmin
                 if (!string.IsNullOrEmpty(err)) throw new Exception(err);
 
                 DataTable dtvalue = ds.Tables[0];
-                DataRow dr = dtvalue.Rows[0];
+                DataRow dr = dtvalue.Rows.Count > 0 ? dtvalue.Rows[0] : null;
                 //构造仓库数据
                 DataTable dtkc= Share.GetWarehouseKc();
                 comboBox1.DisplayMember = "name";
