@@ -120,6 +120,35 @@ namespace Tests
         }
 
         [Fact]
+        public void FailedCopyOrUnpackShowsErrorAndOffersRetry()
+        {
+            // A space in the version stops the unpacking, which passes it to the archiver unquoted.
+            const string bad = "2.0 beta";
+            Config(bad);
+            File.WriteAllText(app + "/CallAdmin.exe", "#!/bin/sh\necho started > " + dir + "/started\n");
+            Command.Run("chmod", "+x " + app + "/CallAdmin.exe");
+            Start();
+
+            // With no package beside the program the copy fails.
+            Command.Run("xdotool", "mousemove --window " + WaitWindow("确认后开始升级") + " 10 10 click 1");
+            Command.Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key Return");
+            for (int i = 0; i < 50 && Window("消息") != null; i++) Thread.Sleep(200);
+            File.WriteAllText(app + "/" + bad + "Update.tmp", "package");
+            Command.Run("xdotool", "mousemove --window " + WaitWindow("重试") + " 10 10 click 1");
+
+            Command.Run("xdotool", "windowfocus --sync " + WaitWindow("消息") + " key ctrl+c");
+            Thread.Sleep(500);
+            Assert.Contains("升级版本号无效！", Clipboard.GetText());
+            Command.Run("xdotool", "key Return");
+            for (int i = 0; i < 50 && Window("消息") != null; i++) Thread.Sleep(200);
+            Thread.Sleep(1000);
+            Assert.False(update.HasExited);
+            Assert.NotNull(Window("重试"));
+            Assert.True(File.Exists(Top + "/" + bad + "Update.tmp"));
+            Assert.False(File.Exists(dir + "/started"));
+        }
+
+        [Fact]
         public void MissingVersionShowsMessage()
         {
             Config(null);

@@ -45,7 +45,16 @@ namespace Update
                 // Copies the package from the program folder to the root of the same drive (the
                 // first three characters, e.g. "C:\"), where ToUpdate expects to find it for
                 // extraction.
-                File.Copy(_lujin + "/" + strfile, strdrive + strfile, true);
+                try
+                {
+                    File.Copy(_lujin + "/" + strfile, strdrive + strfile, true);
+                }
+                catch (Exception error)
+                {
+                    ToStop(error.Message);
+                    MessageBox.Show(error.Message, "消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 // Setting the bar to 40 does not raise another callback; the branch below runs
                 // only when the worker thread later delivers 40.
                 this.prbMulti.Value = 40;
@@ -57,6 +66,8 @@ namespace Update
                 // ToUpdate runs on the UI thread inside Invoke, so the worker thread stays blocked
                 // for the whole extraction and copy, up to the 60-second wait.
                 ToUpdate();
+                if (this.button1.Enabled)
+                    return;
                 this.prbMulti.Value = 100;
                 System.Diagnostics.Process.Start(_lujin+"\\CallAdmin.exe");
                 // Aborts the worker thread while it is waiting on this Invoke, so the 60 and 100
@@ -260,6 +271,7 @@ namespace Update
             catch (Exception error)
             {
                 // The form stays open after this error and _newAssembly stays null.
+                this.button1.Enabled = false;
                 MessageBox.Show(error.Message, "消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
